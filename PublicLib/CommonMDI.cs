@@ -1,0 +1,72 @@
+using System.ComponentModel;
+using DevExpress.XtraBars;
+using DevExpress.XtraEditors;
+using DevExpress.XtraEditors.Repository;
+
+namespace PublicLib
+{
+    /// <summary>
+    /// Base of every screen: the commands the main window calls, the arguments it hands on,
+    /// and the shared repository editors the screens' designers use.
+    /// </summary>
+    public class CommonMDI : XtraForm
+    {
+        private IContainer components;
+        protected PersistentRepository m_Repository;
+        protected RepositoryItemTextEdit m_Repository_N0;
+        protected RepositoryItemTextEdit m_Repository_N1;
+        protected RepositoryItemTextEdit m_Repository_N2;
+        protected RepositoryItemTextEdit m_Repository_N3;
+        protected RepositoryItemTextEdit m_Repository_N4;
+        protected RepositoryItemDateEdit m_Repository_DT;
+        protected RepositoryItemCheckEdit m_Repository_CheckYN;
+        protected PopupMenu m_GridPopupMenu;
+        protected BarManager m_BarManager;
+
+        /// <summary>Arguments given to runWorkForm when the screen was opened.</summary>
+        public object[] m_Args;
+
+        public CommonMDI()
+        {
+            InitializeComponent();
+        }
+
+        public virtual void searchProc() { }
+        public virtual void newProc() { }
+        public virtual void saveProc() { }
+        public virtual void deleteProc() { }
+        public virtual void excelProc() { }
+        public virtual void runCommand(object[] args) { }
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && components != null) components.Dispose();
+            base.Dispose(disposing);
+        }
+
+        private void InitializeComponent()
+        {
+            components = new Container();
+            m_Repository = new PersistentRepository(components);
+            m_Repository_N0 = new RepositoryItemTextEdit { Name = "m_Repository_N0" };
+            m_Repository_N1 = new RepositoryItemTextEdit { Name = "m_Repository_N1" };
+            m_Repository_N2 = new RepositoryItemTextEdit { Name = "m_Repository_N2" };
+            m_Repository_N3 = new RepositoryItemTextEdit { Name = "m_Repository_N3" };
+            m_Repository_N4 = new RepositoryItemTextEdit { Name = "m_Repository_N4" };
+            m_Repository_DT = new RepositoryItemDateEdit { Name = "m_Repository_DT" };
+            m_Repository_CheckYN = new RepositoryItemCheckEdit { Name = "m_Repository_CheckYN", ValueChecked = "Y", ValueUnchecked = "N" };
+            m_BarManager = new BarManager(components);
+            m_GridPopupMenu = new PopupMenu(components) { Manager = m_BarManager };
+            foreach (RepositoryItemTextEdit n in new[] { m_Repository_N0, m_Repository_N1, m_Repository_N2, m_Repository_N3, m_Repository_N4 })
+            {
+                n.Mask.MaskType = DevExpress.XtraEditors.Mask.MaskType.Numeric;
+                n.Mask.EditMask = "n" + n.Name.Substring(n.Name.Length - 1);
+            }
+        }
+    }
+
+    /// <summary>Base of the dialogs.</summary>
+    public class CommonForm : XtraForm
+    {
+    }
+}
