@@ -1,4 +1,7 @@
+using System;
 using System.ComponentModel;
+using System.Windows.Forms;
+using DevExpress.XtraGrid;
 using DevExpress.XtraBars;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Repository;
@@ -37,6 +40,23 @@ namespace PublicLib
         public virtual void deleteProc() { }
         public virtual void excelProc() { }
         public virtual void runCommand(object[] args) { }
+
+        /// <summary>Asks for an .xlsx file name and writes the grid's shown columns and rows to it.</summary>
+        protected void ExportExcelGrid(GridControl grid)
+        {
+            using (SaveFileDialog dialog = new SaveFileDialog { Filter = "Excel (*.xlsx)|*.xlsx", DefaultExt = "xlsx", FileName = Text + ".xlsx" })
+            {
+                if (dialog.ShowDialog(this) != DialogResult.OK) return;
+                try
+                {
+                    grid.ExportToXlsx(dialog.FileName);
+                }
+                catch (Exception ex)
+                {
+                    MessageBox.Show(ex.Message);
+                }
+            }
+        }
 
         protected override void Dispose(bool disposing)
         {

@@ -14,6 +14,7 @@ namespace PublicLib
         /// <summary>Menu caption and form name of each screen of the module.</summary>
         static readonly string[,] Screens =
         {
+            { "은행관리", "BankManager" },
             { "프린터 설정", "PrintManager" },
         };
 

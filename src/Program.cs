@@ -23,6 +23,7 @@ namespace FENNEDOR
             ConstClass._LOCALE = ConfigurationManager.AppSettings["LOCALE"];
             ConstClass._DEFAULT_URL = ConfigurationManager.AppSettings["DEFAULT_URL"];
             ConstClass._FILE_URL = ConfigurationManager.AppSettings["FILE_URL"];
+            ClientLib.ClientClass._CONNECTION_STRING = ConfigurationManager.ConnectionStrings["FENNEDOR"].ConnectionString;
             ConstClass._PATH = AppDomain.CurrentDomain.BaseDirectory.TrimEnd(Path.DirectorySeparatorChar) + Path.DirectorySeparatorChar;
             ConstClass._TEMP_PATH = Path.GetTempPath().TrimEnd(Path.DirectorySeparatorChar) + Path.DirectorySeparatorChar;
 

@@ -141,9 +141,12 @@ namespace DevExpress.XtraEditors
         readonly Label prompt = new Label { ForeColor = Color.Gray, AutoSize = true, Location = new Point(1, 1), Cursor = Cursors.IBeam };
         bool showing;
 
-        public TextEdit()
+        public TextEdit() : this(null) { }
+
+        /// <summary>An editor working with the given settings, as a grid cell's editor does.</summary>
+        internal TextEdit(RepositoryItemTextEdit properties)
         {
-            Properties = CreateProperties();
+            Properties = properties ?? CreateProperties();
             Properties.PropertiesChanged += (s, e) => ApplyProperties();
             Controls.Add(Box);
             Box.Controls.Add(prompt);

@@ -41,6 +41,8 @@ namespace FENNEDOR.Tests
             marshal = ui;
             Run(() =>
             {
+                var config = System.Configuration.ConfigurationManager.OpenExeConfiguration(typeof(PrintManager).Assembly.Location);
+                ClientLib.ClientClass._CONNECTION_STRING = config.ConnectionStrings.ConnectionStrings["FENNEDOR"].ConnectionString;
                 ConstClass._COMP_CD = "1000";
                 ConstClass._USR_ID = "admin";
                 ConstClass._USER = "FENNEDOR";
@@ -123,6 +125,48 @@ namespace FENNEDOR.Tests
             try { action(); Pump(); }
             finally { timer.Stop(); timer.Dispose(); }
             return messages;
+        }
+
+        /// <summary>Runs the action while answering the save dialog it opens with the given file.</summary>
+        public static void SavingAs(string path, Action action)
+        {
+            var timer = new System.Windows.Forms.Timer { Interval = 50 };
+            timer.Tick += (s, e) =>
+            {
+                var dialog = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.GetType().Name == "DialogForm" && f.Visible);
+                if (dialog == null) return;
+                timer.Stop();
+                dialog.Controls.OfType<ComboBox>().ElementAt(1).Text = path;
+                dialog.Controls.OfType<Button>().First(b => b.Text == "Save").PerformClick();
+            };
+            timer.Start();
+            try { action(); Pump(); }
+            finally { timer.Stop(); timer.Dispose(); }
+        }
+
+        /// <summary>Runs SQL against the program's database (test data only).</summary>
+        public static void Sql(string sql)
+        {
+            using (var conn = new MySqlConnector.MySqlConnection(ClientLib.ClientClass._CONNECTION_STRING))
+            {
+                conn.Open();
+                new MySqlConnector.MySqlCommand(sql, conn).ExecuteNonQuery();
+            }
+        }
+
+        public static System.Data.DataTable Query(string sql)
+        {
+            var table = new System.Data.DataTable();
+            using (var conn = new MySqlConnector.MySqlConnection(ClientLib.ClientClass._CONNECTION_STRING))
+                new MySqlConnector.MySqlDataAdapter(sql, conn).Fill(table);
+            return table;
+        }
+
+        /// <summary>Presses a key in a control as the user would.</summary>
+        public static void Press(Control control, char key)
+        {
+            typeof(Control).GetMethod("OnKeyPress", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(control, new object[] { new KeyPressEventArgs(key) });
+            Pump();
         }
 
         static string MessageText(Form box)
