@@ -15,6 +15,8 @@ namespace PublicLib
         static readonly string[,] Screens =
         {
             { "은행관리", "BankManager" },
+            { "카드관리", "CardManager" },
+            { "작업요청 게시판", "WorkReqManager" },
             { "프린터 설정", "PrintManager" },
         };
 
