@@ -14,6 +14,7 @@ namespace PublicLib
         /// <summary>Menu caption and form name of each screen of the module.</summary>
         static readonly string[,] Screens =
         {
+            { "계정과목 관리", "AccManager" },
             { "은행관리", "BankManager" },
             { "카드관리", "CardManager" },
             { "작업요청 게시판", "WorkReqManager" },

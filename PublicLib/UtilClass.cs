@@ -1,5 +1,7 @@
 using System;
 using System.Data;
+using System.Drawing;
+using System.Windows.Forms;
 using System.Linq;
 using ClientLib;
 using ClientLib.CommonService;
@@ -70,6 +72,27 @@ namespace PublicLib
             properties.Columns.Clear();
             properties.Columns.Add(new LookUpColumnInfo(displayMember, ""));
             if (showValueColumn && valueMember != displayMember) properties.Columns.Add(new LookUpColumnInfo(valueMember, ""));
+        }
+
+        /// <summary>
+        /// Asks for one line of text. OK gives DialogResult.Yes with the typed text in value;
+        /// cancel gives another result and leaves value as it was.
+        /// </summary>
+        public static DialogResult InputBox(string title, string prompt, ref string value)
+        {
+            using (Form form = new Form { Text = title, ClientSize = new Size(360, 110), FormBorderStyle = FormBorderStyle.FixedDialog,
+                StartPosition = FormStartPosition.CenterParent, MinimizeBox = false, MaximizeBox = false, ShowInTaskbar = false })
+            {
+                TextBox text = new TextBox { Text = value, Location = new Point(12, 38), Width = 336 };
+                Button ok = new Button { Text = "확인", DialogResult = DialogResult.Yes, Location = new Point(192, 72) };
+                Button cancel = new Button { Text = "취소", DialogResult = DialogResult.Cancel, Location = new Point(273, 72) };
+                form.Controls.AddRange(new Control[] { new Label { Text = prompt, Location = new Point(12, 12), AutoSize = true }, text, ok, cancel });
+                form.AcceptButton = ok;
+                form.CancelButton = cancel;
+                DialogResult result = form.ShowDialog();
+                if (result == DialogResult.Yes) value = text.Text;
+                return result;
+            }
         }
 
         /// <summary>

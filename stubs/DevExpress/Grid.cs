@@ -15,8 +15,35 @@ using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.Grid;
 
+namespace DevExpress.Data
+{
+    public enum SummaryItemType { Sum, Min, Max, Count, Average, Custom, None }
+}
+
 namespace DevExpress.XtraGrid
 {
+    public class GridSummaryItem
+    {
+        public DevExpress.Data.SummaryItemType SummaryType { get; set; }
+        public string FieldName { get; set; }
+        public string DisplayFormat { get; set; }
+    }
+
+    public class GridColumnSummaryItem : GridSummaryItem
+    {
+        public GridColumnSummaryItem(DevExpress.Data.SummaryItemType summaryType, string fieldName, string displayFormat)
+        {
+            SummaryType = summaryType;
+            FieldName = fieldName;
+            DisplayFormat = displayFormat;
+        }
+    }
+
+    public class GridSummaryItemCollection : Collection<GridSummaryItem>
+    {
+        public void AddRange(GridSummaryItem[] items) { foreach (var i in items) Add(i); }
+    }
+
     public class ViewCollection : Collection<BaseView>
     {
         public void AddRange(BaseView[] views) { foreach (var v in views) Add(v); }
@@ -100,6 +127,7 @@ namespace DevExpress.XtraGrid.Columns
         public AppearanceObject AppearanceCell { get; } = new AppearanceObject();
         public AppearanceObject AppearanceHeader { get; } = new AppearanceObject();
         public FormatInfo DisplayFormat { get; } = new FormatInfo();
+        public GridSummaryItemCollection Summary { get; } = new GridSummaryItemCollection();
         public GridView View { get; internal set; }
     }
 
@@ -146,7 +174,7 @@ namespace DevExpress.XtraGrid.Views.Base
     {
         GridControl grid;
         public string Name { get; set; }
-        public GridControl GridControl { get => grid; set { grid = value; OnGridControlSet(); } }
+        public GridControl GridControl { get => grid; set { if (grid == value) return; grid = value; OnGridControlSet(); } }
         protected virtual void OnGridControlSet() { }
         public void BeginInit() { }
         public void EndInit() { }
@@ -159,6 +187,7 @@ namespace DevExpress.XtraGrid.Views.Grid
     {
         public bool ShowIndicator { get; set; } = true;
         public bool ShowGroupPanel { get; set; } = true;
+        public bool ShowFooter { get; set; }
     }
 
     public class GridOptionsNavigation
@@ -211,9 +240,38 @@ namespace DevExpress.XtraGrid.Views.Grid
         /// <summary>The editor open in the focused cell, or null.</summary>
         public BaseEdit ActiveEditor => (Grid?.EditingControl as GridEditHost)?.Editor;
 
+        /// <summary>A strip above or below the rows whose painting follows the columns' positions.</summary>
+        protected Panel AddStrip(DockStyle dock, Action<Graphics> paint)
+        {
+            var strip = new Panel { Dock = dock, Height = 23 };
+            strip.Paint += (s, e) => paint(e.Graphics);
+            GridControl.Controls.Add(strip);
+            Grid.Paint += (s, e) => strip.Invalidate();
+            return strip;
+        }
+
+        /// <summary>Draws the text in a cell spanning the shown columns among the given ones.</summary>
+        protected void DrawSpan(Graphics g, Panel strip, IEnumerable<GridColumn> columns, string text)
+        {
+            var rects = Grid.Columns.Cast<DataGridViewColumn>().Where(c => c.Visible && columns.Contains(c.Tag as GridColumn))
+                .Select(c => Grid.GetColumnDisplayRectangle(c.Index, false)).Where(r => r.Width > 0).ToList();
+            if (rects.Count == 0) return;
+            var rect = new Rectangle(rects.Min(r => r.Left), 0, rects.Max(r => r.Right) - rects.Min(r => r.Left) - 1, strip.Height - 1);
+            g.FillRectangle(SystemBrushes.Control, rect);
+            g.DrawRectangle(SystemPens.ControlDark, rect);
+            TextRenderer.DrawText(g, text, strip.Font, rect, SystemColors.ControlText, TextFormatFlags.HorizontalCenter | TextFormatFlags.VerticalCenter);
+        }
+
+        /// <summary>The footer text of a column: its count summaries over the shown rows.</summary>
+        public string GetFooterText(GridColumn column) =>
+            string.Join(" ", column.Summary.Where(i => i.SummaryType == DevExpress.Data.SummaryItemType.Count).Select(i => string.Format(i.DisplayFormat, RowCount)));
+
+        Panel footer;
+
         protected override void OnGridControlSet()
         {
             var grid = Grid;
+            footer = AddStrip(DockStyle.Bottom, g => { foreach (var c in Columns.Where(c => c.Summary.Count > 0)) DrawSpan(g, footer, new[] { c }, GetFooterText(c)); });
             grid.CellFormatting += (s, e) =>
             {
                 if (e.RowIndex < 0 || !(grid.Columns[e.ColumnIndex].Tag is GridColumn column)) return;
@@ -264,6 +322,7 @@ namespace DevExpress.XtraGrid.Views.Grid
                 });
             }
             grid.MultiSelect = OptionsSelection.MultiSelect;
+            footer.Visible = OptionsView.ShowFooter;
             if (GridControl.DataSource is DataTable table)
             {
                 table.RowChanged -= ForgetSourceIndex;

@@ -127,22 +127,28 @@ namespace FENNEDOR.Tests
             return messages;
         }
 
-        /// <summary>Runs the action while answering the save dialog it opens with the given file.</summary>
-        public static void SavingAs(string path, Action action)
+        /// <summary>Runs the action while answering the first shown dialog form titled so.</summary>
+        public static void WithDialog(string title, Action<Form> answer, Action action)
         {
             var timer = new System.Windows.Forms.Timer { Interval = 50 };
             timer.Tick += (s, e) =>
             {
-                var dialog = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.GetType().Name == "DialogForm" && f.Visible);
+                var dialog = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Text == title && f.Visible);
                 if (dialog == null) return;
                 timer.Stop();
-                dialog.Controls.OfType<ComboBox>().ElementAt(1).Text = path;
-                dialog.Controls.OfType<Button>().First(b => b.Text == "Save").PerformClick();
+                answer(dialog);
             };
             timer.Start();
             try { action(); Pump(); }
             finally { timer.Stop(); timer.Dispose(); }
         }
+
+        /// <summary>Runs the action while answering the save dialog it opens with the given file.</summary>
+        public static void SavingAs(string path, Action action) => WithDialog("Save As", dialog =>
+        {
+            dialog.Controls.OfType<ComboBox>().ElementAt(1).Text = path;
+            dialog.Controls.OfType<Button>().First(b => b.Text == "Save").PerformClick();
+        }, action);
 
         /// <summary>Runs SQL against the program's database (test data only).</summary>
         public static void Sql(string sql)

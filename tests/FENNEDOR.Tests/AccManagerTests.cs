@@ -1,0 +1,98 @@
+using System.Data;
+using System.Linq;
+using System.Windows.Forms;
+using DevExpress.XtraEditors;
+using DevExpress.XtraGrid;
+using DevExpress.XtraGrid.Views.BandedGrid;
+using Xunit;
+
+namespace FENNEDOR.Tests
+{
+    public class AccManagerTests
+    {
+        static BandedGridView Accounts(AccManager f) => TestApp.Field<BandedGridView>(f, "bandedGridView_Main");
+        static BandedGridView Details(AccManager f) => TestApp.Field<BandedGridView>(f, "bandedGridView_Det");
+        static DataTable DetailRows(AccManager f) => (DataTable)TestApp.Field<GridControl>(f, "gridControl_Det").DataSource;
+        static void Click(AccManager f, string button) => TestApp.Field<SimpleButton>(f, "simpleButton_" + button).PerformClick();
+        static string[] Column(DataTable t, string name) => t.Rows.Cast<DataRow>().Where(r => r.RowState != DataRowState.Deleted).Select(r => r[name].ToString()).ToArray();
+
+        /// <summary>현금 with two descriptions, and 예금 with none.</summary>
+        static AccManager OpenWithAccounts()
+        {
+            TestApp.Sql("DELETE FROM TB_ACC_JUKYO WHERE COMP_CD = '1000'; DELETE FROM TB_ACC WHERE COMP_CD = '1000';" +
+                "INSERT INTO TB_ACC (COMP_CD, ACC_CD, ACC_NM, PRNNO) VALUES ('1000', '001', '현금', 1), ('1000', '002', '예금', 2);" +
+                "INSERT INTO TB_ACC_JUKYO (COMP_CD, ACC_CD, JUKYO_CD, JUKYO_NM, PRNNO) VALUES ('1000', '001', '001', '시재', 1), ('1000', '001', '002', '잔돈', 3)");
+            return TestApp.Open<AccManager>();
+        }
+
+        static void Answer(Form dialog, string text, DialogResult result)
+        {
+            dialog.Controls.OfType<TextBox>().Single().Text = text;
+            dialog.DialogResult = result;
+        }
+
+        [Fact]
+        public void ListsAccountsAndTheFocusedAccountsDescriptions() => TestApp.Run(() =>
+        {
+            var f = OpenWithAccounts();
+            Assert.Equal(new[] { "시재", "잔돈" }, Column(DetailRows(f), "JUKYO_NM"));
+            Accounts(f).FocusedRowHandle = 1;
+            TestApp.Pump();
+            Assert.Empty(Column(DetailRows(f), "JUKYO_NM"));
+        });
+
+        [Fact]
+        public void NewAccountIsAddedOnlyWhenTheNameIsConfirmed() => TestApp.Run(() =>
+        {
+            var f = OpenWithAccounts();
+            TestApp.WithDialog("계정 추가", d => Answer(d, "카드", DialogResult.Cancel), () => Click(f, "AccAdd"));
+            Assert.Equal(2, Accounts(f).RowCount);
+            TestApp.WithDialog("계정 추가", d => Answer(d, "카드", DialogResult.Yes), () => Click(f, "AccAdd"));
+            Assert.Equal(new[] { "현금", "예금", "카드" }, Column((DataTable)TestApp.Field<GridControl>(f, "gridControl_Main").DataSource, "ACC_NM"));
+        });
+
+        [Fact]
+        public void AccountWithDescriptionsIsNotDeleted() => TestApp.Run(() =>
+        {
+            var f = OpenWithAccounts();
+            Assert.Equal(new[] { "적요가 등록된 계정은 삭제할 수가 없습니다. [사용안함] 으로 체크하십시오." }, TestApp.Answering(() => Click(f, "AccDelete")));
+            Accounts(f).FocusedRowHandle = 1;
+            TestApp.Pump();
+            Assert.Equal(new[] { "삭제하시겠습니까?" }, TestApp.Answering(() => Click(f, "AccDelete"), DialogResult.Yes));
+            Assert.Equal(new[] { "현금" }, Column(TestApp.Query("SELECT ACC_NM FROM TB_ACC WHERE COMP_CD = '1000'"), "ACC_NM"));
+        });
+
+        [Fact]
+        public void DescriptionRowsAreAddedAndDeleted() => TestApp.Run(() =>
+        {
+            var f = OpenWithAccounts();
+            Click(f, "AddJukyo");
+            Assert.Equal(4, Details(f).GetFocusedDataRow()["PRNNO"]);
+            Assert.Equal("JUKYO_NM", Details(f).FocusedColumn.FieldName);
+            Assert.Empty(TestApp.Answering(() => Click(f, "DeleteJukyo")));
+            Assert.Equal(new[] { "시재", "잔돈" }, Column(DetailRows(f), "JUKYO_NM"));
+
+            Details(f).FocusedRowHandle = 0;
+            Assert.Equal(new[] { "삭제하시겠습니까?" }, TestApp.Answering(() => Click(f, "DeleteJukyo"), DialogResult.Yes));
+            Assert.Equal(new[] { "잔돈" }, Column(DetailRows(f), "JUKYO_NM"));
+        });
+
+        [Fact]
+        public void SaveStoresAccountsAndDescriptionsAndRefusesEmptyNames() => TestApp.Run(() =>
+        {
+            var f = OpenWithAccounts();
+            var accounts = (DataTable)TestApp.Field<GridControl>(f, "gridControl_Main").DataSource;
+            accounts.Rows[0]["ACC_NM"] = "";
+            Assert.Equal(new[] { "계정명이 입력되지 않은 데이터가 있습니다." }, TestApp.Answering(() => TestApp.Command("저장")));
+            accounts.Rows[0]["ACC_NM"] = "현금성자산";
+            DetailRows(f).Rows[1]["JUKYO_NM"] = "거스름돈";
+            Click(f, "AddJukyo");
+            Assert.Equal(new[] { "적요명이 입력되지 않은 데이터가 있습니다." }, TestApp.Answering(() => TestApp.Command("저장")));
+            Details(f).GetFocusedDataRow()["JUKYO_NM"] = "소액";
+            Assert.Empty(TestApp.Answering(() => TestApp.Command("저장")));
+
+            Assert.Equal(new[] { "현금성자산", "예금" }, Column(TestApp.Query("SELECT ACC_NM FROM TB_ACC WHERE COMP_CD = '1000' ORDER BY PRNNO"), "ACC_NM"));
+            Assert.Equal(new[] { "시재", "거스름돈", "소액" }, Column(DetailRows(f), "JUKYO_NM"));
+        });
+    }
+}
