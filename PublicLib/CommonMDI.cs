@@ -9,30 +9,12 @@ using DevExpress.XtraEditors.Repository;
 namespace PublicLib
 {
     /// <summary>
-    /// Base of every screen: the commands the main window calls, the arguments it hands on,
-    /// and the shared repository editors the screens' designers use.
+    /// Base of every screen: the commands the main window calls and the arguments it hands on.
     /// </summary>
-    public class CommonMDI : XtraForm
+    public class CommonMDI : CommonForm
     {
-        private IContainer components;
-        protected PersistentRepository m_Repository;
-        protected RepositoryItemTextEdit m_Repository_N0;
-        protected RepositoryItemTextEdit m_Repository_N1;
-        protected RepositoryItemTextEdit m_Repository_N2;
-        protected RepositoryItemTextEdit m_Repository_N3;
-        protected RepositoryItemTextEdit m_Repository_N4;
-        protected RepositoryItemDateEdit m_Repository_DT;
-        protected RepositoryItemCheckEdit m_Repository_CheckYN;
-        protected PopupMenu m_GridPopupMenu;
-        protected BarManager m_BarManager;
-
         /// <summary>Arguments given to runWorkForm when the screen was opened.</summary>
         public object[] m_Args;
-
-        public CommonMDI()
-        {
-            InitializeComponent();
-        }
 
         public virtual void searchProc() { }
         public virtual void newProc() { }
@@ -56,6 +38,42 @@ namespace PublicLib
                     MessageBox.Show(ex.Message);
                 }
             }
+        }
+
+        /// <summary>
+        /// Removes the data bindings of the controls inside the container (the whole screen when it
+        /// is null), and inside their children too when recursive, so a search can bind them again.
+        /// </summary>
+        protected void ClearBinding(bool recursive, Control container)
+        {
+            foreach (Control control in (container ?? this).Controls)
+            {
+                control.DataBindings.Clear();
+                if (recursive) ClearBinding(true, control);
+            }
+        }
+    }
+
+    /// <summary>
+    /// Base of the dialogs and the screens: the shared repository editors their designers use.
+    /// </summary>
+    public class CommonForm : XtraForm
+    {
+        private IContainer components;
+        protected PersistentRepository m_Repository;
+        protected RepositoryItemTextEdit m_Repository_N0;
+        protected RepositoryItemTextEdit m_Repository_N1;
+        protected RepositoryItemTextEdit m_Repository_N2;
+        protected RepositoryItemTextEdit m_Repository_N3;
+        protected RepositoryItemTextEdit m_Repository_N4;
+        protected RepositoryItemDateEdit m_Repository_DT;
+        protected RepositoryItemCheckEdit m_Repository_CheckYN;
+        protected PopupMenu m_GridPopupMenu;
+        protected BarManager m_BarManager;
+
+        public CommonForm()
+        {
+            InitializeComponent();
         }
 
         protected override void Dispose(bool disposing)
@@ -83,10 +101,5 @@ namespace PublicLib
                 n.Mask.EditMask = "n" + n.Name.Substring(n.Name.Length - 1);
             }
         }
-    }
-
-    /// <summary>Base of the dialogs.</summary>
-    public class CommonForm : XtraForm
-    {
     }
 }

@@ -102,6 +102,8 @@ namespace DevExpress.XtraEditors
         object editValue;
         public BaseEdit() { Size = new Size(100, 20); }
         public object MenuManager { get; set; }
+        /// <summary>Enter moves the focus on to the next control.</summary>
+        public bool EnterMoveNextControl { get; set; }
         public event EventHandler EditValueChanged;
         public object EditValue
         {
@@ -122,6 +124,12 @@ namespace DevExpress.XtraEditors
             EditValueChanged?.Invoke(this, EventArgs.Empty);
         }
         protected virtual void ShowValue() { }
+
+        protected override void OnKeyDown(KeyEventArgs e)
+        {
+            base.OnKeyDown(e);
+            if (EnterMoveNextControl && e.KeyCode == Keys.Enter && !e.Handled) FindForm()?.SelectNextControl(this, true, true, true, true);
+        }
         protected void Forward(Control inner)
         {
             inner.KeyPress += (s, e) => OnKeyPress(e);

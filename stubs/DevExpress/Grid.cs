@@ -10,6 +10,7 @@ using System.Linq;
 using System.Windows.Forms;
 using DevExpress.Utils;
 using DevExpress.XtraEditors;
+using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Base;
@@ -181,6 +182,16 @@ namespace DevExpress.XtraGrid.Views.Base
     }
 }
 
+namespace DevExpress.XtraGrid.Views.Grid.ViewInfo
+{
+    public class GridHitInfo
+    {
+        public bool InRowCell { get; internal set; }
+        public int RowHandle { get; internal set; }
+        public GridColumn Column { get; internal set; }
+    }
+}
+
 namespace DevExpress.XtraGrid.Views.Grid
 {
     public class GridOptionsView
@@ -198,6 +209,13 @@ namespace DevExpress.XtraGrid.Views.Grid
     public class GridOptionsSelection
     {
         public bool MultiSelect { get; set; }
+        public bool EnableAppearanceFocusedCell { get; set; } = true;
+        public bool EnableAppearanceFocusedRow { get; set; } = true;
+    }
+
+    public class GridOptionsBehavior
+    {
+        public bool Editable { get; set; } = true;
     }
 
     public class GridViewAppearances
@@ -225,6 +243,7 @@ namespace DevExpress.XtraGrid.Views.Grid
         public GridOptionsView OptionsView { get; } = new GridOptionsView();
         public GridOptionsNavigation OptionsNavigation { get; } = new GridOptionsNavigation();
         public GridOptionsSelection OptionsSelection { get; } = new GridOptionsSelection();
+        public GridOptionsBehavior OptionsBehavior { get; } = new GridOptionsBehavior();
         public new GridViewAppearances Appearance { get; } = new GridViewAppearances();
         public int RowHeight { get; set; }
         public int ColumnPanelRowHeight { get; set; }
@@ -234,6 +253,7 @@ namespace DevExpress.XtraGrid.Views.Grid
         public event CellValueChangedEventHandler CellValueChanging;
         public event EventHandler ShownEditor;
         public event FocusedRowChangedEventHandler FocusedRowChanged;
+        public event EventHandler DoubleClick;
 
         DataGridView Grid => GridControl?.Grid;
 
@@ -280,11 +300,29 @@ namespace DevExpress.XtraGrid.Views.Grid
             };
             grid.CellPainting += (s, e) =>
             {
-                if (e.RowIndex < 0 || !(grid.Columns[e.ColumnIndex].Tag is GridColumn column) || !(column.ColumnEdit is RepositoryItemCheckEdit check)) return;
-                e.PaintBackground(e.CellBounds, true);
-                var box = new Rectangle(e.CellBounds.X + (e.CellBounds.Width - 13) / 2, e.CellBounds.Y + (e.CellBounds.Height - 13) / 2, 13, 13);
-                ControlPaint.DrawCheckBox(e.Graphics, box, check.IsChecked(e.Value) ? ButtonState.Checked | ButtonState.Flat : ButtonState.Flat);
-                e.Handled = true;
+                if (e.RowIndex < 0 || !(grid.Columns[e.ColumnIndex].Tag is GridColumn column)) return;
+                if (column.ColumnEdit is RepositoryItemCheckEdit check)
+                {
+                    e.PaintBackground(e.CellBounds, true);
+                    var box = new Rectangle(e.CellBounds.X + (e.CellBounds.Width - 13) / 2, e.CellBounds.Y + (e.CellBounds.Height - 13) / 2, 13, 13);
+                    ControlPaint.DrawCheckBox(e.Graphics, box, check.IsChecked(e.Value) ? ButtonState.Checked | ButtonState.Flat : ButtonState.Flat);
+                    e.Handled = true;
+                }
+                else if (column.ColumnEdit is RepositoryItemButtonEdit)
+                {
+                    e.Paint(e.CellBounds, DataGridViewPaintParts.All);
+                    var button = ButtonBounds(e.CellBounds);
+                    ControlPaint.DrawButton(e.Graphics, button, ButtonState.Normal);
+                    TextRenderer.DrawText(e.Graphics, "…", grid.Font, button, SystemColors.ControlText, TextFormatFlags.HorizontalCenter | TextFormatFlags.VerticalCenter);
+                    e.Handled = true;
+                }
+            };
+            grid.CellMouseClick += (s, e) =>
+            {
+                if (e.RowIndex < 0 || e.ColumnIndex < 0 || !(grid.Columns[e.ColumnIndex].Tag is GridColumn column)) return;
+                var cell = grid.GetCellDisplayRectangle(e.ColumnIndex, e.RowIndex, false);
+                if (column.ColumnEdit is RepositoryItemButtonEdit buttons && ButtonBounds(new Rectangle(0, 0, cell.Width, cell.Height)).Contains(e.Location))
+                    buttons.RaiseButtonClick(this, buttons.Buttons.Count > 0 ? buttons.Buttons[0] : new EditorButton());
             };
             grid.CellClick += (s, e) =>
             {
@@ -298,11 +336,14 @@ namespace DevExpress.XtraGrid.Views.Grid
                 }
             };
             grid.CurrentCellChanged += (s, e) => CheckFocusedRow();
+            grid.DoubleClick += (s, e) => DoubleClick?.Invoke(this, e);
             grid.EditingControlShowing += (s, e) => grid.BeginInvoke((MethodInvoker)(() => ShownEditor?.Invoke(this, EventArgs.Empty)));
             grid.DataError += (s, e) => { e.ThrowException = false; MessageBox.Show(e.Exception.Message); };
         }
 
-        internal bool CanEdit(GridColumn column) => column.OptionsColumn.AllowEdit && !column.OptionsColumn.ReadOnly && !(column.ColumnEdit?.ReadOnly ?? false);
+        static Rectangle ButtonBounds(Rectangle cell) => new Rectangle(cell.Right - 20, cell.Y + 1, 19, cell.Height - 3);
+
+        internal bool CanEdit(GridColumn column) => OptionsBehavior.Editable && column.OptionsColumn.AllowEdit && !column.OptionsColumn.ReadOnly && !(column.ColumnEdit?.ReadOnly ?? false);
 
         /// <summary>Rebuilds the shown columns and binds the data source.</summary>
         internal void Bind()
@@ -445,6 +486,20 @@ namespace DevExpress.XtraGrid.Views.Grid
             if (shown != null) Grid.CurrentCell = Grid[Grid.CurrentCell?.ColumnIndex ?? FirstColumnIndex(), shown.Index];
         }
 
+        public void DeleteRow(int rowHandle) => GetDataRow(rowHandle)?.Delete();
+
+        /// <summary>What is at the point, given in the grid control's client coordinates.</summary>
+        public DevExpress.XtraGrid.Views.Grid.ViewInfo.GridHitInfo CalcHitInfo(Point point)
+        {
+            var hit = Grid.HitTest(point.X - Grid.Left, point.Y - Grid.Top);
+            return new DevExpress.XtraGrid.Views.Grid.ViewInfo.GridHitInfo
+            {
+                InRowCell = hit.Type == DataGridViewHitTestType.Cell,
+                RowHandle = hit.RowIndex,
+                Column = hit.ColumnIndex >= 0 ? Grid.Columns[hit.ColumnIndex].Tag as GridColumn : null,
+            };
+        }
+
         /// <summary>Handles of the selected rows, or of the focused row when none is selected.</summary>
         public int[] GetSelectedRows()
         {
@@ -499,6 +554,7 @@ namespace DevExpress.XtraGrid.Views.Grid
             this.column = column;
             Controls.Clear();
             Editor = column.ColumnEdit is RepositoryItemLookUpEdit lookup ? new LookUpEdit(lookup)
+                : column.ColumnEdit is RepositoryItemButtonEdit buttons ? new ButtonEdit(buttons)
                 : (BaseEdit)new TextEdit(column.ColumnEdit as RepositoryItemTextEdit);
             Editor.Dock = DockStyle.Fill;
             Editor.EditValue = value;

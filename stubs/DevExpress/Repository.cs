@@ -4,6 +4,7 @@ using System.Collections.ObjectModel;
 using System.ComponentModel;
 using System.Drawing;
 using DevExpress.Utils;
+using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraEditors.Mask;
 
 namespace DevExpress.XtraEditors.Mask
@@ -34,7 +35,7 @@ namespace DevExpress.XtraEditors.Repository
         protected void OnPropertiesChanged() => PropertiesChanged?.Invoke(this, EventArgs.Empty);
         public virtual string GetDisplayText(object value) => value == null || value == DBNull.Value ? "" : value.ToString();
         public void BeginInit() { }
-        public void EndInit() { }
+        public void EndInit() { OnPropertiesChanged(); }
     }
 
     public class RepositoryItemTextEdit : RepositoryItem
@@ -77,10 +78,15 @@ namespace DevExpress.XtraEditors.Repository
 
     public class RepositoryItemCheckEdit : RepositoryItem
     {
-        public string Caption { get; set; } = "";
+        string caption = "";
+        public string Caption { get => caption; set { caption = value; OnPropertiesChanged(); } }
         public object ValueChecked { get; set; } = true;
         public object ValueUnchecked { get; set; } = false;
         public object ValueGrayed { get; set; }
+        public StyleIndeterminate NullStyle { get; set; }
+        public bool AutoWidth { get; set; }
+        public bool AllowFocused { get; set; } = true;
+        public HorzAlignment GlyphAlignment { get; set; }
 
         public bool IsChecked(object value) => value != null && Equals(value.ToString(), ValueChecked?.ToString());
         public override string GetDisplayText(object value) => IsChecked(value) ? "☑" : "☐";

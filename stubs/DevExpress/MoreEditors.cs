@@ -1,0 +1,106 @@
+// Stand-in for the DevExpress check, memo and button editors, on plain Windows Forms.
+using System;
+using System.Drawing;
+using System.Windows.Forms;
+using DevExpress.Utils;
+using DevExpress.XtraEditors.Controls;
+using DevExpress.XtraEditors.Repository;
+
+namespace DevExpress.XtraEditors.Controls
+{
+    public enum StyleIndeterminate { Unchecked, Inactive }
+    public enum TextEditStyles { Standard, HideTextEditor, DisableTextEditor }
+
+    public delegate void ButtonPressedEventHandler(object sender, ButtonPressedEventArgs e);
+
+    public class ButtonPressedEventArgs : EventArgs
+    {
+        public ButtonPressedEventArgs(EditorButton button) { Button = button; }
+        public EditorButton Button { get; }
+    }
+}
+
+namespace DevExpress.XtraEditors.Repository
+{
+    public class RepositoryItemMemoEdit : RepositoryItemTextEdit
+    {
+        public BorderStyles BorderStyle { get; set; }
+        public Padding MaskBoxPadding { get; set; }
+    }
+
+    public class RepositoryItemButtonEdit : RepositoryItemTextEdit
+    {
+        public EditorButtonCollection Buttons { get; } = new EditorButtonCollection();
+        public TextEditStyles TextEditStyle { get; set; }
+        public event ButtonPressedEventHandler ButtonClick;
+        internal void RaiseButtonClick(object editor, EditorButton button) => ButtonClick?.Invoke(editor, new ButtonPressedEventArgs(button));
+    }
+}
+
+namespace DevExpress.XtraEditors
+{
+    /// <summary>A check box whose edit value is ValueChecked or ValueUnchecked.</summary>
+    public class CheckEdit : BaseEdit, System.ComponentModel.ISupportInitialize
+    {
+        readonly CheckBox box = new CheckBox { Dock = DockStyle.Fill };
+        bool showing;
+
+        public CheckEdit()
+        {
+            Controls.Add(box);
+            Forward(box);
+            Properties.PropertiesChanged += (s, e) => box.Text = Properties.Caption;
+            box.CheckedChanged += (s, e) =>
+            {
+                if (!showing) SetTypedValue(box.Checked ? Properties.ValueChecked : Properties.ValueUnchecked);
+                CheckedChanged?.Invoke(this, EventArgs.Empty);
+            };
+        }
+
+        public RepositoryItemCheckEdit Properties { get; } = new RepositoryItemCheckEdit();
+        public event EventHandler CheckedChanged;
+        public bool Checked { get => box.Checked; set => box.Checked = value; }
+
+        protected override void ShowValue()
+        {
+            showing = true;
+            box.Checked = Properties.IsChecked(EditValue);
+            showing = false;
+        }
+
+        public void BeginInit() { }
+        public void EndInit() { }
+    }
+
+    public class MemoEdit : TextEdit
+    {
+        public MemoEdit() { Box.Multiline = true; Box.AcceptsReturn = true; Box.ScrollBars = ScrollBars.Vertical; }
+        protected override RepositoryItemTextEdit CreateProperties() => new RepositoryItemMemoEdit();
+        public new RepositoryItemMemoEdit Properties => (RepositoryItemMemoEdit)base.Properties;
+    }
+
+    /// <summary>A text editor with a button at its right that raises ButtonClick.</summary>
+    public class ButtonEdit : TextEdit
+    {
+        public ButtonEdit() : this(null) { }
+
+        internal ButtonEdit(RepositoryItemButtonEdit properties) : base(properties)
+        {
+            var button = new Button { Dock = DockStyle.Right, Width = 20, Text = "…", TabStop = false };
+            button.Click += (s, e) => PerformClick();
+            Controls.Add(button);
+            ButtonClick += (s, e) => Properties.RaiseButtonClick(this, e.Button);
+        }
+
+        protected override RepositoryItemTextEdit CreateProperties() => new RepositoryItemButtonEdit();
+        public new RepositoryItemButtonEdit Properties => (RepositoryItemButtonEdit)base.Properties;
+        public event ButtonPressedEventHandler ButtonClick;
+
+        /// <summary>Clicks the editor's first button.</summary>
+        public void PerformClick()
+        {
+            var button = Properties.Buttons.Count > 0 ? Properties.Buttons[0] : new EditorButton();
+            ButtonClick?.Invoke(this, new ButtonPressedEventArgs(button));
+        }
+    }
+}
