@@ -44,7 +44,7 @@ namespace PublicLib
         /// Removes the data bindings of the controls inside the container (the whole screen when it
         /// is null), and inside their children too when recursive, so a search can bind them again.
         /// </summary>
-        protected void ClearBinding(bool recursive, Control container)
+        protected void ClearBinding(bool recursive, Control container = null)
         {
             foreach (Control control in (container ?? this).Controls)
             {

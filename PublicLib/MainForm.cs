@@ -18,6 +18,7 @@ namespace PublicLib
             { "은행관리", "BankManager" },
             { "카드관리", "CardManager" },
             { "작업요청 게시판", "WorkReqManager" },
+            { "거래처 관리", "CustManager" },
             { "품목정보", "ItemManager" },
             { "프린터 설정", "PrintManager" },
         };

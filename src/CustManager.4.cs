@@ -8,12 +8,10 @@ using DevExpress.XtraEditors.Controls;
 
 using DevExpress.XtraGrid.Views.BandedGrid;
 using DevExpress.XtraGrid.Columns;
-using DevExpress.XtraEditors.DXErrorProvider;
 using DevExpress.XtraEditors.Repository;
 
 using PublicLib;
 using ClientLib;
-using DevExpress.Utils.Menu;
 using DevExpress.XtraGrid.Views.Grid;
 #endregion
 

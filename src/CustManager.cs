@@ -4,16 +4,12 @@ using System.Drawing.Drawing2D;
 using System.Windows.Forms;
 using System.Data.SqlClient;
 
-using ClassLib;
 using PublicLib;  
 using DevExpress.XtraBars;
 using DevExpress.Utils;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views;
-using DevExpress.XtraGrid.Repository;
-using static PublicLib.Common;
-using DevExpress.XtraPrinting;
 
 namespace FENNEDOR
 {

@@ -174,6 +174,7 @@ namespace DevExpress.XtraEditors
         public RepositoryItemTextEdit Properties { get; }
 
         public override string Text { get => Box.Text; set => Box.Text = value; }
+        public bool ReadOnly { get => Properties.ReadOnly; set => Properties.ReadOnly = value; }
         public void SelectAll() => Box.SelectAll();
         protected override void OnGotFocus(EventArgs e) { base.OnGotFocus(e); Box.Focus(); }
 

@@ -206,9 +206,18 @@ namespace DevExpress.XtraGrid.Views.Grid
         public bool EnterMoveNextColumn { get; set; }
     }
 
+    public enum GridMultiSelectMode { RowSelect, CellSelect, CheckBoxRowSelect }
+
+    public class GridOptionsCustomization
+    {
+        public bool AllowFilter { get; set; } = true;
+    }
+
     public class GridOptionsSelection
     {
         public bool MultiSelect { get; set; }
+        public GridMultiSelectMode MultiSelectMode { get; set; }
+        public int CheckBoxSelectorColumnWidth { get; set; } = 30;
         public bool EnableAppearanceFocusedCell { get; set; } = true;
         public bool EnableAppearanceFocusedRow { get; set; } = true;
     }
@@ -244,6 +253,7 @@ namespace DevExpress.XtraGrid.Views.Grid
         public GridOptionsNavigation OptionsNavigation { get; } = new GridOptionsNavigation();
         public GridOptionsSelection OptionsSelection { get; } = new GridOptionsSelection();
         public GridOptionsBehavior OptionsBehavior { get; } = new GridOptionsBehavior();
+        public GridOptionsCustomization OptionsCustomization { get; } = new GridOptionsCustomization();
         public new GridViewAppearances Appearance { get; } = new GridViewAppearances();
         public int RowHeight { get; set; }
         public int ColumnPanelRowHeight { get; set; }
@@ -300,15 +310,18 @@ namespace DevExpress.XtraGrid.Views.Grid
             };
             grid.CellPainting += (s, e) =>
             {
-                if (e.RowIndex < 0 || !(grid.Columns[e.ColumnIndex].Tag is GridColumn column)) return;
-                if (column.ColumnEdit is RepositoryItemCheckEdit check)
+                if (e.RowIndex < 0 || e.ColumnIndex < 0) return;
+                var column = grid.Columns[e.ColumnIndex].Tag as GridColumn;
+                bool selector = column == null && CheckBoxSelecting;
+                if (column?.ColumnEdit is RepositoryItemCheckEdit || selector)
                 {
+                    bool isChecked = selector ? checkedRows.Contains(GetDataRow(e.RowIndex)) : ((RepositoryItemCheckEdit)column.ColumnEdit).IsChecked(e.Value);
                     e.PaintBackground(e.CellBounds, true);
                     var box = new Rectangle(e.CellBounds.X + (e.CellBounds.Width - 13) / 2, e.CellBounds.Y + (e.CellBounds.Height - 13) / 2, 13, 13);
-                    ControlPaint.DrawCheckBox(e.Graphics, box, check.IsChecked(e.Value) ? ButtonState.Checked | ButtonState.Flat : ButtonState.Flat);
+                    ControlPaint.DrawCheckBox(e.Graphics, box, isChecked ? ButtonState.Checked | ButtonState.Flat : ButtonState.Flat);
                     e.Handled = true;
                 }
-                else if (column.ColumnEdit is RepositoryItemButtonEdit)
+                else if (column?.ColumnEdit is RepositoryItemButtonEdit)
                 {
                     e.Paint(e.CellBounds, DataGridViewPaintParts.All);
                     var button = ButtonBounds(e.CellBounds);
@@ -326,6 +339,12 @@ namespace DevExpress.XtraGrid.Views.Grid
             };
             grid.CellClick += (s, e) =>
             {
+                if (e.RowIndex >= 0 && e.ColumnIndex == 0 && CheckBoxSelecting)
+                {
+                    var row = GetDataRow(e.RowIndex);
+                    if (!checkedRows.Remove(row)) checkedRows.Add(row);
+                    grid.InvalidateCell(e.ColumnIndex, e.RowIndex);
+                }
                 if (e.RowIndex < 0 || e.ColumnIndex < 0 || !(grid.Columns[e.ColumnIndex].Tag is GridColumn column)) return;
                 if (column.ColumnEdit is RepositoryItemCheckEdit check && CanEdit(column))
                 {
@@ -362,6 +381,9 @@ namespace DevExpress.XtraGrid.Views.Grid
                     SortMode = column.OptionsColumn.AllowSort == DefaultBoolean.False ? DataGridViewColumnSortMode.NotSortable : DataGridViewColumnSortMode.Automatic,
                 });
             }
+            checkedRows.Clear();
+            if (CheckBoxSelecting)
+                grid.Columns.Insert(0, new DataGridViewTextBoxColumn { Width = OptionsSelection.CheckBoxSelectorColumnWidth, Frozen = true, ReadOnly = true });
             grid.MultiSelect = OptionsSelection.MultiSelect;
             footer.Visible = OptionsView.ShowFooter;
             if (GridControl.DataSource is DataTable table)
@@ -370,6 +392,8 @@ namespace DevExpress.XtraGrid.Views.Grid
                 table.RowChanged += ForgetSourceIndex;
                 table.RowDeleted -= ForgetSourceIndex;
                 table.RowDeleted += ForgetSourceIndex;
+                table.ColumnChanged -= ShowChangedValue;
+                table.ColumnChanged += ShowChangedValue;
             }
             sourceIndex = null;
             grid.DataSource = GridControl.DataSource;
@@ -378,8 +402,21 @@ namespace DevExpress.XtraGrid.Views.Grid
             CheckFocusedRow();
         }
 
+        readonly HashSet<DataRow> checkedRows = new HashSet<DataRow>();
+        bool CheckBoxSelecting => OptionsSelection.MultiSelect && OptionsSelection.MultiSelectMode == GridMultiSelectMode.CheckBoxRowSelect;
+
         void ForgetSourceIndex(object sender, DataRowChangeEventArgs e) => sourceIndex = null;
-        int FirstColumnIndex() => Grid.Columns.Cast<DataGridViewColumn>().First(c => c.Visible).Index;
+
+        /// <summary>A value set in the focused row shows in the editors bound to its column.</summary>
+        void ShowChangedValue(object sender, DataColumnChangeEventArgs e)
+        {
+            if (Grid?.BindingContext == null || GridControl.DataSource != sender) return;
+            var manager = Grid.BindingContext[GridControl.DataSource];
+            if ((manager.Current as DataRowView)?.Row != e.Row) return;
+            foreach (Binding binding in manager.Bindings)
+                if (binding.BindingMemberInfo.BindingField == e.Column.ColumnName) binding.ReadValue();
+        }
+        int FirstColumnIndex() => Grid.Columns.Cast<DataGridViewColumn>().First(c => c.Visible && c.Tag != null).Index;
 
         void CheckFocusedRow()
         {
@@ -463,11 +500,29 @@ namespace DevExpress.XtraGrid.Views.Grid
             if (Grid != null && Grid.IsCurrentCellInEditMode) Grid.EndEdit();
         }
 
-        /// <summary>Ends the focused row's edit so the table holds its values.</summary>
+        /// <summary>
+        /// Ends the focused row's edit so the table holds its values, with those of the editors
+        /// bound to the same table written in first (as .NET's CurrencyManager does).
+        /// </summary>
         public void UpdateCurrentRow()
         {
             PostEditor();
-            if (Grid?.DataSource != null && Grid.BindingContext != null) Grid.BindingContext[Grid.DataSource].EndCurrentEdit();
+            if (Grid?.DataSource == null || Grid.BindingContext == null) return;
+            var manager = Grid.BindingContext[Grid.DataSource];
+            if (manager.Current is DataRowView row)
+                foreach (Binding binding in manager.Bindings)
+                {
+                    object shown = TypeDescriptor.GetProperties(binding.Control)[binding.PropertyName].GetValue(binding.Control);
+                    if (!SameValue(shown, row[binding.BindingMemberInfo.BindingField])) binding.WriteValue();
+                }
+            manager.EndCurrentEdit();
+        }
+
+        /// <summary>Equal values, taking null, DBNull and empty text as one and numbers by value.</summary>
+        static bool SameValue(object a, object b)
+        {
+            string x = a == DBNull.Value ? "" : a?.ToString() ?? "", y = b == DBNull.Value ? "" : b?.ToString() ?? "";
+            return x == y || (decimal.TryParse(x, out decimal m) && decimal.TryParse(y, out decimal n) && m == n);
         }
 
         public void ShowEditor()
@@ -500,12 +555,32 @@ namespace DevExpress.XtraGrid.Views.Grid
             };
         }
 
-        /// <summary>Handles of the selected rows, or of the focused row when none is selected.</summary>
+        /// <summary>Handles of the selected rows: the checked ones in check-box selection.</summary>
         public int[] GetSelectedRows()
         {
-            var rows = Grid.SelectedRows.Cast<DataGridViewRow>().Select(r => r.Index).OrderBy(i => i).ToArray();
-            return rows.Length > 0 || FocusedRowHandle < 0 ? rows : new[] { FocusedRowHandle };
+            var rows = CheckBoxSelecting ? Grid.Rows.Cast<DataGridViewRow>().Where(r => checkedRows.Contains(GetDataRow(r.Index)))
+                : Grid.SelectedRows.Cast<DataGridViewRow>();
+            return rows.Select(r => r.Index).OrderBy(i => i).ToArray();
         }
+
+        public void ClearSelection()
+        {
+            checkedRows.Clear();
+            Grid.ClearSelection();
+            Grid.Invalidate();
+        }
+
+        /// <summary>Makes a shown column for each column of the data source table.</summary>
+        public void PopulateColumns()
+        {
+            Columns.Clear();
+            if (GridControl.DataSource is DataTable table)
+                foreach (DataColumn c in table.Columns)
+                    Columns.Add(new GridColumn { FieldName = c.ColumnName, Caption = c.ColumnName, Visible = true, VisibleIndex = c.Ordinal });
+            Bind();
+        }
+
+        public void BestFitColumns() => Grid.AutoResizeColumns();
 
         /// <summary>Deletes the selected rows from the table (the focused row when multi-select is off).</summary>
         public void DeleteSelectedRows()
@@ -554,6 +629,7 @@ namespace DevExpress.XtraGrid.Views.Grid
             this.column = column;
             Controls.Clear();
             Editor = column.ColumnEdit is RepositoryItemLookUpEdit lookup ? new LookUpEdit(lookup)
+                : column.ColumnEdit is RepositoryItemDateEdit date ? new DateEdit(date)
                 : column.ColumnEdit is RepositoryItemButtonEdit buttons ? new ButtonEdit(buttons)
                 : (BaseEdit)new TextEdit(column.ColumnEdit as RepositoryItemTextEdit);
             Editor.Dock = DockStyle.Fill;

@@ -35,6 +35,13 @@ namespace DevExpress.XtraEditors.Repository
         public event ButtonPressedEventHandler ButtonClick;
         internal void RaiseButtonClick(object editor, EditorButton button) => ButtonClick?.Invoke(editor, new ButtonPressedEventArgs(button));
     }
+
+    public class RepositoryItemDateEdit : RepositoryItemButtonEdit
+    {
+        public RepositoryItemDateEdit() { Mask.MaskType = DevExpress.XtraEditors.Mask.MaskType.DateTimeAdvancingCaret; }
+        public AppearanceObject AppearanceDropDown { get; } = new AppearanceObject();
+        public RepositoryItemButtonEdit CalendarTimeProperties { get; } = new RepositoryItemButtonEdit();
+    }
 }
 
 namespace DevExpress.XtraEditors
@@ -96,11 +103,35 @@ namespace DevExpress.XtraEditors
         public new RepositoryItemButtonEdit Properties => (RepositoryItemButtonEdit)base.Properties;
         public event ButtonPressedEventHandler ButtonClick;
 
+        protected virtual void OnButtonClick(ButtonPressedEventArgs e) => ButtonClick?.Invoke(this, e);
+
         /// <summary>Clicks the editor's first button.</summary>
         public void PerformClick()
         {
             var button = Properties.Buttons.Count > 0 ? Properties.Buttons[0] : new EditorButton();
-            ButtonClick?.Invoke(this, new ButtonPressedEventArgs(button));
+            OnButtonClick(new ButtonPressedEventArgs(button));
+        }
+    }
+
+    /// <summary>A date editor: typed as yyyy-MM-dd, or picked from the calendar its button opens.</summary>
+    public class DateEdit : ButtonEdit
+    {
+        public DateEdit() : this(null) { }
+        internal DateEdit(RepositoryItemDateEdit properties) : base(properties) { }
+
+        protected override RepositoryItemTextEdit CreateProperties() => new RepositoryItemDateEdit();
+        public new RepositoryItemDateEdit Properties => (RepositoryItemDateEdit)base.Properties;
+
+        protected override void OnButtonClick(ButtonPressedEventArgs e)
+        {
+            base.OnButtonClick(e);
+            if (Properties.ReadOnly) return;
+            var calendar = new MonthCalendar { MaxSelectionCount = 1 };
+            if (EditValue is DateTime current) calendar.SetDate(current);
+            var popup = new ToolStripDropDown { Padding = Padding.Empty };
+            popup.Items.Add(new ToolStripControlHost(calendar));
+            calendar.DateSelected += (s, a) => { EditValue = a.Start.Date; popup.Close(); };
+            popup.Show(this, new Point(0, Height));
         }
     }
 }

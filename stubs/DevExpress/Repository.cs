@@ -69,12 +69,6 @@ namespace DevExpress.XtraEditors.Repository
         }
     }
 
-    public class RepositoryItemDateEdit : RepositoryItemTextEdit
-    {
-        public RepositoryItemDateEdit() { Mask.MaskType = MaskType.DateTimeAdvancingCaret; }
-        public AppearanceObject AppearanceDropDown { get; } = new AppearanceObject();
-        public RepositoryItemTextEdit CalendarTimeProperties { get; } = new RepositoryItemTextEdit();
-    }
 
     public class RepositoryItemCheckEdit : RepositoryItem
     {
