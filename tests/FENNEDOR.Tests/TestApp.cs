@@ -43,10 +43,13 @@ namespace FENNEDOR.Tests
             {
                 var config = System.Configuration.ConfigurationManager.OpenExeConfiguration(typeof(PrintManager).Assembly.Location);
                 ClientLib.ClientClass._CONNECTION_STRING = config.ConnectionStrings.ConnectionStrings["FENNEDOR"].ConnectionString;
-                ConstClass._COMP_CD = "1000";
-                ConstClass._USR_ID = "admin";
-                ConstClass._USER = "FENNEDOR";
-                ConstClass._LOCALE = "KO";
+                string Setting(string key) => config.AppSettings.Settings[key].Value;
+                ConstClass._COMP_CD = Setting("COMP_CD");
+                ConstClass._USR_ID = Setting("USR_ID");
+                ConstClass._USER = Setting("USER");
+                ConstClass._LOCALE = Setting("LOCALE");
+                ConstClass._DEFAULT_URL = Setting("DEFAULT_URL");
+                ConstClass._FILE_URL = Setting("FILE_URL");
                 ConstClass._PATH = Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), "fennedor-tests-" + Guid.NewGuid().ToString("N"))).FullName + Path.DirectorySeparatorChar;
                 ConstClass._TEMP_PATH = ConstClass._PATH;
                 ConstClass._MAIN = new MainForm();
@@ -127,14 +130,15 @@ namespace FENNEDOR.Tests
             return messages;
         }
 
-        /// <summary>Runs the action while answering the first shown dialog form titled so.</summary>
+        /// <summary>Runs the action while answering the first shown dialog form titled so, once it has settled.</summary>
         public static void WithDialog(string title, Action<Form> answer, Action action)
         {
-            var timer = new System.Windows.Forms.Timer { Interval = 50 };
+            var timer = new System.Windows.Forms.Timer { Interval = 100 };
+            int seen = 0;
             timer.Tick += (s, e) =>
             {
                 var dialog = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Text == title && f.Visible);
-                if (dialog == null) return;
+                if (dialog == null || ++seen < 3) return;
                 timer.Stop();
                 answer(dialog);
             };
@@ -143,12 +147,14 @@ namespace FENNEDOR.Tests
             finally { timer.Stop(); timer.Dispose(); }
         }
 
-        /// <summary>Runs the action while answering the save dialog it opens with the given file.</summary>
-        public static void SavingAs(string path, Action action) => WithDialog("Save As", dialog =>
+        /// <summary>Runs the action while answering the file dialog it opens (titled so) with the given file.</summary>
+        public static void ChoosingFile(string title, string button, string path, Action action) => WithDialog(title, dialog =>
         {
             dialog.Controls.OfType<ComboBox>().ElementAt(1).Text = path;
-            dialog.Controls.OfType<Button>().First(b => b.Text == "Save").PerformClick();
+            dialog.Controls.OfType<Button>().First(b => b.Text == button).PerformClick();
         }, action);
+
+        public static void SavingAs(string path, Action action) => ChoosingFile("Save As", "Save", path, action);
 
         /// <summary>Runs SQL against the program's database (test data only).</summary>
         public static void Sql(string sql)
