@@ -19,6 +19,7 @@ namespace PublicLib
             { "카드관리", "CardManager" },
             { "작업요청 게시판", "WorkReqManager" },
             { "거래처 관리", "CustManager" },
+            { "체인점 관리", "ChainManager" },
             { "품목정보", "ItemManager" },
             { "프린터 설정", "PrintManager" },
         };

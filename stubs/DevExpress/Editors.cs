@@ -154,6 +154,7 @@ namespace DevExpress.XtraEditors
         /// <summary>An editor working with the given settings, as a grid cell's editor does.</summary>
         internal TextEdit(RepositoryItemTextEdit properties)
         {
+            Box.Multiline = Multiline;
             Properties = properties ?? CreateProperties();
             Properties.PropertiesChanged += (s, e) => ApplyProperties();
             Controls.Add(Box);
@@ -171,12 +172,14 @@ namespace DevExpress.XtraEditors
         }
 
         protected virtual RepositoryItemTextEdit CreateProperties() => new RepositoryItemTextEdit();
+        protected virtual bool Multiline => false;
         public RepositoryItemTextEdit Properties { get; }
 
         public override string Text { get => Box.Text; set => Box.Text = value; }
         public bool ReadOnly { get => Properties.ReadOnly; set => Properties.ReadOnly = value; }
         public void SelectAll() => Box.SelectAll();
         protected override void OnGotFocus(EventArgs e) { base.OnGotFocus(e); Box.Focus(); }
+        protected override void OnCreateControl() { base.OnCreateControl(); PerformLayout(); }
 
         protected override void ShowValue()
         {

@@ -199,6 +199,7 @@ namespace DevExpress.XtraGrid.Views.Grid
         public bool ShowIndicator { get; set; } = true;
         public bool ShowGroupPanel { get; set; } = true;
         public bool ShowFooter { get; set; }
+        public bool ColumnAutoWidth { get; set; } = true;
     }
 
     public class GridOptionsNavigation

@@ -81,7 +81,8 @@ namespace DevExpress.XtraEditors
 
     public class MemoEdit : TextEdit
     {
-        public MemoEdit() { Box.Multiline = true; Box.AcceptsReturn = true; Box.ScrollBars = ScrollBars.Vertical; }
+        public MemoEdit() { Box.AcceptsReturn = true; Box.ScrollBars = ScrollBars.Vertical; }
+        protected override bool Multiline => true;
         protected override RepositoryItemTextEdit CreateProperties() => new RepositoryItemMemoEdit();
         public new RepositoryItemMemoEdit Properties => (RepositoryItemMemoEdit)base.Properties;
     }
