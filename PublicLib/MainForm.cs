@@ -20,6 +20,7 @@ namespace PublicLib
             { "작업요청 게시판", "WorkReqManager" },
             { "거래처 관리", "CustManager" },
             { "체인점 관리", "ChainManager" },
+            { "수금 일정 관리", "CollectMoneyPlanManager" },
             { "품목정보", "ItemManager" },
             { "프린터 설정", "PrintManager" },
         };

@@ -262,6 +262,8 @@ namespace DevExpress.XtraGrid.Views.Grid
 
         public event CustomColumnDisplayTextEventHandler CustomColumnDisplayText;
         public event CellValueChangedEventHandler CellValueChanging;
+        public event CellValueChangedEventHandler CellValueChanged;
+        public StyleFormatConditionCollection FormatConditions { get; } = new StyleFormatConditionCollection();
         public event EventHandler ShownEditor;
         public event FocusedRowChangedEventHandler FocusedRowChanged;
         public event EventHandler DoubleClick;
@@ -308,6 +310,11 @@ namespace DevExpress.XtraGrid.Views.Grid
                 if (e.RowIndex < 0 || !(grid.Columns[e.ColumnIndex].Tag is GridColumn column)) return;
                 e.Value = GetDisplayText(e.RowIndex, column, e.Value);
                 e.FormattingApplied = true;
+                foreach (var condition in FormatConditions.Where(c => c.Column == column && c.IsTrue(GetDataRow(e.RowIndex))))
+                {
+                    if (!condition.Appearance.ForeColor.IsEmpty) e.CellStyle.ForeColor = e.CellStyle.SelectionForeColor = condition.Appearance.ForeColor;
+                    if (!condition.Appearance.BackColor.IsEmpty) e.CellStyle.BackColor = e.CellStyle.SelectionBackColor = condition.Appearance.BackColor;
+                }
             };
             grid.CellPainting += (s, e) =>
             {
@@ -322,7 +329,7 @@ namespace DevExpress.XtraGrid.Views.Grid
                     ControlPaint.DrawCheckBox(e.Graphics, box, isChecked ? ButtonState.Checked | ButtonState.Flat : ButtonState.Flat);
                     e.Handled = true;
                 }
-                else if (column?.ColumnEdit is RepositoryItemButtonEdit)
+                else if (IsButtonCell(column))
                 {
                     e.Paint(e.CellBounds, DataGridViewPaintParts.All);
                     var button = ButtonBounds(e.CellBounds);
@@ -335,7 +342,7 @@ namespace DevExpress.XtraGrid.Views.Grid
             {
                 if (e.RowIndex < 0 || e.ColumnIndex < 0 || !(grid.Columns[e.ColumnIndex].Tag is GridColumn column)) return;
                 var cell = grid.GetCellDisplayRectangle(e.ColumnIndex, e.RowIndex, false);
-                if (column.ColumnEdit is RepositoryItemButtonEdit buttons && ButtonBounds(new Rectangle(0, 0, cell.Width, cell.Height)).Contains(e.Location))
+                if (IsButtonCell(column) && column.ColumnEdit is RepositoryItemButtonEdit buttons && ButtonBounds(new Rectangle(0, 0, cell.Width, cell.Height)).Contains(e.Location))
                     buttons.RaiseButtonClick(this, buttons.Buttons.Count > 0 ? buttons.Buttons[0] : new EditorButton());
             };
             grid.CellClick += (s, e) =>
@@ -353,13 +360,23 @@ namespace DevExpress.XtraGrid.Views.Grid
                     object value = check.IsChecked(row[column.FieldName]) ? check.ValueUnchecked : check.ValueChecked;
                     RaiseCellValueChanging(e.RowIndex, column, value);
                     row[column.FieldName] = value;
+                    CellValueChanged?.Invoke(this, new CellValueChangedEventArgs(e.RowIndex, column, value));
                 }
             };
             grid.CurrentCellChanged += (s, e) => CheckFocusedRow();
+            grid.CellBeginEdit += (s, e) => e.Cancel = !(grid.Columns[e.ColumnIndex].Tag is GridColumn column) || !CanEdit(column);
+            grid.CellValueChanged += (s, e) =>
+            {
+                if (e.RowIndex >= 0 && grid.Columns[e.ColumnIndex].Tag is GridColumn column)
+                    CellValueChanged?.Invoke(this, new CellValueChangedEventArgs(e.RowIndex, column, grid[e.ColumnIndex, e.RowIndex].Value));
+            };
             grid.DoubleClick += (s, e) => DoubleClick?.Invoke(this, e);
             grid.EditingControlShowing += (s, e) => grid.BeginInvoke((MethodInvoker)(() => ShownEditor?.Invoke(this, EventArgs.Empty)));
             grid.DataError += (s, e) => { e.ThrowException = false; MessageBox.Show(e.Exception.Message); };
         }
+
+        /// <summary>A cell that is only a button (its text editor hidden) shows and takes its button without an editor.</summary>
+        static bool IsButtonCell(GridColumn column) => column?.ColumnEdit is RepositoryItemButtonEdit b && b.TextEditStyle == TextEditStyles.HideTextEditor;
 
         static Rectangle ButtonBounds(Rectangle cell) => new Rectangle(cell.Right - 20, cell.Y + 1, 19, cell.Height - 3);
 
@@ -378,7 +395,7 @@ namespace DevExpress.XtraGrid.Views.Grid
                 grid.Columns.Add(new DataGridViewColumn(new GridCell())
                 {
                     DataPropertyName = column.FieldName, HeaderText = column.Caption, Width = column.Width, Tag = column, Name = column.Name ?? column.FieldName,
-                    ReadOnly = !CanEdit(column) || column.ColumnEdit is RepositoryItemCheckEdit,
+                    ReadOnly = column.ColumnEdit is RepositoryItemCheckEdit,
                     SortMode = column.OptionsColumn.AllowSort == DefaultBoolean.False ? DataGridViewColumnSortMode.NotSortable : DataGridViewColumnSortMode.Automatic,
                 });
             }
