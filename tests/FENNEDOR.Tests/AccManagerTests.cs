@@ -1,10 +1,9 @@
 using System.Data;
 using System.Linq;
 using System.Windows.Forms;
-using DevExpress.XtraEditors;
-using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Views.BandedGrid;
 using Xunit;
+using static FENNEDOR.Tests.Screen;
 
 namespace FENNEDOR.Tests
 {
@@ -12,9 +11,7 @@ namespace FENNEDOR.Tests
     {
         static BandedGridView Accounts(AccManager f) => TestApp.Field<BandedGridView>(f, "bandedGridView_Main");
         static BandedGridView Details(AccManager f) => TestApp.Field<BandedGridView>(f, "bandedGridView_Det");
-        static DataTable DetailRows(AccManager f) => (DataTable)TestApp.Field<GridControl>(f, "gridControl_Det").DataSource;
-        static void Click(AccManager f, string button) => TestApp.Field<SimpleButton>(f, "simpleButton_" + button).PerformClick();
-        static string[] Column(DataTable t, string name) => t.Rows.Cast<DataRow>().Where(r => r.RowState != DataRowState.Deleted).Select(r => r[name].ToString()).ToArray();
+        static DataTable DetailRows(AccManager f) => Rows(f, "gridControl_Det");
 
         /// <summary>현금 with two descriptions, and 예금 with none.</summary>
         static AccManager OpenWithAccounts()
@@ -48,7 +45,7 @@ namespace FENNEDOR.Tests
             TestApp.WithDialog("계정 추가", d => Answer(d, "카드", DialogResult.Cancel), () => Click(f, "AccAdd"));
             Assert.Equal(2, Accounts(f).RowCount);
             TestApp.WithDialog("계정 추가", d => Answer(d, "카드", DialogResult.Yes), () => Click(f, "AccAdd"));
-            Assert.Equal(new[] { "현금", "예금", "카드" }, Column((DataTable)TestApp.Field<GridControl>(f, "gridControl_Main").DataSource, "ACC_NM"));
+            Assert.Equal(new[] { "현금", "예금", "카드" }, Column(f, "ACC_NM"));
         });
 
         [Fact]
@@ -81,7 +78,7 @@ namespace FENNEDOR.Tests
         public void SaveStoresAccountsAndDescriptionsAndRefusesEmptyNames() => TestApp.Run(() =>
         {
             var f = OpenWithAccounts();
-            var accounts = (DataTable)TestApp.Field<GridControl>(f, "gridControl_Main").DataSource;
+            var accounts = Rows(f);
             accounts.Rows[0]["ACC_NM"] = "";
             Assert.Equal(new[] { "계정명이 입력되지 않은 데이터가 있습니다." }, TestApp.Answering(() => TestApp.Command("저장")));
             accounts.Rows[0]["ACC_NM"] = "현금성자산";

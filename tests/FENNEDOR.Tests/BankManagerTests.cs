@@ -1,21 +1,16 @@
 using System.Data;
-using System.IO;
 using System.Linq;
 using ClientLib;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Repository;
-using DevExpress.XtraGrid;
-using DevExpress.XtraGrid.Views.Grid;
 using PublicLib;
 using Xunit;
+using static FENNEDOR.Tests.Screen;
 
 namespace FENNEDOR.Tests
 {
     public class BankManagerTests
     {
-        static GridView View(BankManager f) => TestApp.Field<GridView>(f, "gridView_Main");
-        static DataTable Rows(BankManager f) => (DataTable)TestApp.Field<GridControl>(f, "gridControl_Main").DataSource;
-
         /// <summary>Two accounts of the company, and the bank screen opened on them.</summary>
         static BankManager OpenWithTwoAccounts()
         {
@@ -31,12 +26,9 @@ namespace FENNEDOR.Tests
             var f = OpenWithTwoAccounts();
             var lookup = TestApp.Field<RepositoryItemLookUpEdit>(f, "repositoryItemLookUpEdit_BANK_NO");
             Assert.Contains(lookup.Rows.Cast<DataRowView>(), r => r["NO_CD"].Equals("004") && r["NO_CD_NM"].Equals("국민은행"));
-            Assert.Equal(new[] { "국민은행", "신한은행" }, Rows(f).Rows.Cast<DataRow>().Select(r => r["BANK_NM"]));
-
-            var search = TestApp.Field<TextEdit>(f, "textEdit_Search");
-            search.Text = "신한";
-            TestApp.Press(search, '\r');
-            Assert.Equal(new[] { "신한은행" }, Rows(f).Rows.Cast<DataRow>().Select(r => r["BANK_NM"]));
+            Assert.Equal(new[] { "국민은행", "신한은행" }, Column(f, "BANK_NM"));
+            Search(f, "신한");
+            Assert.Equal(new[] { "신한은행" }, Column(f, "BANK_NM"));
         });
 
         [Fact]
@@ -84,16 +76,9 @@ namespace FENNEDOR.Tests
         [Fact]
         public void ExcelWritesTheListedRows() => TestApp.Run(() =>
         {
-            var f = OpenWithTwoAccounts();
-            string path = Path.Combine(ConstClass._TEMP_PATH, "banks.xlsx");
-            TestApp.SavingAs(path, () => TestApp.Command("엑셀"));
-            using (var book = new ClosedXML.Excel.XLWorkbook(path))
-            {
-                var sheet = book.Worksheet(1);
-                Assert.Equal("No.", sheet.Cell(1, 1).GetString());
-                Assert.Equal(new[] { "1", "국민은행", "004", "111-11", "홍길동" }, Enumerable.Range(1, 5).Select(c => sheet.Cell(2, c).GetString()));
-                Assert.Equal("신한은행", sheet.Cell(3, 2).GetString());
-            }
+            OpenWithTwoAccounts();
+            Assert.Equal(new[] { "No.", "은행", "코드" }, ExportedRow("banks.xlsx", 1).Take(3));
+            Assert.Equal(new[] { "1", "국민은행", "004", "111-11", "홍길동" }, ExportedRow("banks.xlsx", 2).Take(5));
         });
 
         [Fact]

@@ -1,20 +1,15 @@
-using System.Data;
-using System.IO;
 using System.Linq;
 using DevExpress.XtraEditors;
-using DevExpress.XtraGrid;
-using DevExpress.XtraGrid.Views.Grid;
 using PublicLib;
 using Xunit;
+using static FENNEDOR.Tests.Screen;
 
 namespace FENNEDOR.Tests
 {
     /// <summary>카드관리, and 작업요청 게시판, which shows the same columns over rows of its own.</summary>
     public class CardManagerTests
     {
-        static GridView View(CommonMDI f) => TestApp.Field<GridView>(f, "gridView_Main");
-        static DataTable Rows(CommonMDI f) => (DataTable)TestApp.Field<GridControl>(f, "gridControl_Main").DataSource;
-        static string[] Names(CommonMDI f) => Rows(f).Rows.Cast<DataRow>().Select(r => r["CARD_NM"].ToString()).ToArray();
+        static string[] Names(CommonMDI f) => Column(f, "CARD_NM");
 
         /// <summary>Two bank accounts and two cards on each screen.</summary>
         static void Seed()
@@ -25,13 +20,6 @@ namespace FENNEDOR.Tests
                 "INSERT INTO TB_CARD (COMP_CD, SCREEN_CD, CARD_CD, CARD_NM, FEE_RATE, BANK_CD, PRNNO) VALUES " +
                 "('1000', 'CARD', '001', '비씨카드', 2.5, '001', 1), ('1000', 'CARD', '002', '삼성카드', 2.1, '001', 5)," +
                 "('1000', 'WORK_REQ', '001', '현대카드', 1.9, '002', 1), ('1000', 'WORK_REQ', '002', '롯데카드', 2.0, '002', 2)");
-        }
-
-        static void Search(CommonMDI f, string text)
-        {
-            var search = TestApp.Field<TextEdit>(f, "textEdit_Search");
-            search.Text = text;
-            TestApp.Press(search, '\r');
         }
 
         [Fact]
@@ -83,11 +71,8 @@ namespace FENNEDOR.Tests
         public void ExcelWritesTheCards() => TestApp.Run(() =>
         {
             Seed();
-            var f = TestApp.Open<CardManager>();
-            string path = Path.Combine(ConstClass._TEMP_PATH, "cards.xlsx");
-            TestApp.SavingAs(path, () => TestApp.Command("엑셀"));
-            using (var book = new ClosedXML.Excel.XLWorkbook(path))
-                Assert.Contains(book.Worksheet(1).Row(3).Cells().Select(c => c.GetString()), v => v == "삼성카드");
+            TestApp.Open<CardManager>();
+            Assert.Contains("삼성카드", ExportedRow("cards.xlsx", 3));
         });
 
         [Fact]

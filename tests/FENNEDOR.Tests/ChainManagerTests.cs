@@ -1,22 +1,13 @@
-using System.Data;
-using System.IO;
-using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
-using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Views.Grid;
-using PublicLib;
 using Xunit;
+using static FENNEDOR.Tests.Screen;
 
 namespace FENNEDOR.Tests
 {
     public class ChainManagerTests
     {
-        static string[] Column(Form f, string grid, string column) =>
-            ((DataTable)TestApp.Field<GridControl>(f, grid).DataSource).Rows.Cast<DataRow>().Select(r => r[column].ToString()).ToArray();
-        static void Click(Form f, string button) => TestApp.Field<SimpleButton>(f, "simpleButton_" + button).PerformClick();
-
         /// <summary>Chains 행복체인 (store 가나상회) and 사랑체인, and the customers 가나상회, 다라마트, 바사상사.</summary>
         static ChainManager OpenWithChains()
         {
@@ -27,27 +18,18 @@ namespace FENNEDOR.Tests
             return TestApp.Open<ChainManager>();
         }
 
-        /// <summary>Clicks the check box that selects the row, as the mouse does.</summary>
-        static void CheckRow(Form f, string grid, int row)
-        {
-            var view = TestApp.Field<GridControl>(f, grid).Controls.OfType<DataGridView>().Single();
-            typeof(DataGridView).GetMethod("OnCellClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(view, new object[] { new DataGridViewCellEventArgs(0, row) });
-        }
-
         [Fact]
         public void ListsChainsSearchesAndShowsTheFocusedChainsStores() => TestApp.Run(() =>
         {
             var f = OpenWithChains();
-            Assert.Equal(new[] { "행복체인", "사랑체인" }, Column(f, "gridControl_Main", "CH_NM"));
-            Assert.Equal(new[] { "가나상회" }, Column(f, "gridControl_Det", "CUST_NM"));
+            Assert.Equal(new[] { "행복체인", "사랑체인" }, Column(f, "CH_NM", "gridControl_Main"));
+            Assert.Equal(new[] { "가나상회" }, Column(f, "CUST_NM", "gridControl_Det"));
             TestApp.Field<GridView>(f, "gridView_Main").FocusedRowHandle = 1;
             TestApp.Pump();
-            Assert.Empty(Column(f, "gridControl_Det", "CUST_NM"));
+            Assert.Empty(Column(f, "CUST_NM", "gridControl_Det"));
 
-            var search = TestApp.Field<TextEdit>(f, "textEdit_Search");
-            search.Text = "사랑";
-            TestApp.Press(search, '\r');
-            Assert.Equal(new[] { "사랑체인" }, Column(f, "gridControl_Main", "CH_NM"));
+            Search(f, "사랑");
+            Assert.Equal(new[] { "사랑체인" }, Column(f, "CH_NM", "gridControl_Main"));
         });
 
         [Fact]
@@ -62,7 +44,7 @@ namespace FENNEDOR.Tests
                 Click(d, "Save");
             }, () => Click(f, "Add")));
             Assert.Equal(new[] { "체인본점명을 입력하십시오." }, messages);
-            Assert.Equal(new[] { "행복체인", "사랑체인", "희망체인" }, Column(f, "gridControl_Main", "CH_NM"));
+            Assert.Equal(new[] { "행복체인", "사랑체인", "희망체인" }, Column(f, "CH_NM", "gridControl_Main"));
 
             TestApp.WithDialog("체인본점", d =>
             {
@@ -70,7 +52,7 @@ namespace FENNEDOR.Tests
                 TestApp.Field<TextEdit>(d, "textEdit_OWNER_NM").Text = "박사장";
                 Click(d, "Save");
             }, () => Click(f, "Edit"));
-            Assert.Equal("박사장", Column(f, "gridControl_Main", "OWNER_NM")[0]);
+            Assert.Equal("박사장", Column(f, "OWNER_NM", "gridControl_Main")[0]);
         });
 
         [Fact]
@@ -78,7 +60,7 @@ namespace FENNEDOR.Tests
         {
             var f = OpenWithChains();
             Assert.Equal(new[] { "등록된 체인점까지 모두 삭제됩니다. 삭제하시겠습니까?" }, TestApp.Answering(() => Click(f, "Delete"), DialogResult.Yes));
-            Assert.Equal(new[] { "사랑체인" }, Column(f, "gridControl_Main", "CH_NM"));
+            Assert.Equal(new[] { "사랑체인" }, Column(f, "CH_NM", "gridControl_Main"));
             Assert.Equal(0, TestApp.Query("SELECT * FROM TB_CHAIN_CUST WHERE COMP_CD = '1000'").Rows.Count);
             Assert.Equal(3, TestApp.Query("SELECT * FROM TB_CUST WHERE COMP_CD = '1000'").Rows.Count);
         });
@@ -89,26 +71,23 @@ namespace FENNEDOR.Tests
             var f = OpenWithChains();
             TestApp.WithDialog("거래처 검색", d =>
             {
-                CheckRow(d, "gridControl_Main", 1);
-                CheckRow(d, "gridControl_Main", 2);
+                CheckRow(d, 1, "gridControl_Main");
+                CheckRow(d, 2, "gridControl_Main");
                 Click(d, "OK");
             }, () => Click(f, "Reg"));
-            Assert.Equal(new[] { "가나상회", "다라마트", "바사상사" }, Column(f, "gridControl_Det", "CUST_NM"));
+            Assert.Equal(new[] { "가나상회", "다라마트", "바사상사" }, Column(f, "CUST_NM", "gridControl_Det"));
 
-            CheckRow(f, "gridControl_Det", 0);
-            CheckRow(f, "gridControl_Det", 2);
+            CheckRow(f, 0, "gridControl_Det");
+            CheckRow(f, 2, "gridControl_Det");
             Click(f, "UnReg");
-            Assert.Equal(new[] { "다라마트" }, Column(f, "gridControl_Det", "CUST_NM"));
+            Assert.Equal(new[] { "다라마트" }, Column(f, "CUST_NM", "gridControl_Det"));
         });
 
         [Fact]
         public void ExcelWritesTheChains() => TestApp.Run(() =>
         {
             OpenWithChains();
-            string path = Path.Combine(ConstClass._TEMP_PATH, "chains.xlsx");
-            TestApp.SavingAs(path, () => TestApp.Command("엑셀"));
-            using (var book = new ClosedXML.Excel.XLWorkbook(path))
-                Assert.Contains(book.Worksheet(1).Row(3).Cells().Select(c => c.GetString()), v => v == "사랑체인");
+            Assert.Contains("사랑체인", ExportedRow("chains.xlsx", 3));
         });
     }
 }

@@ -1,22 +1,19 @@
 using System;
 using System.Data;
-using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid;
-using DevExpress.XtraGrid.Views.Grid;
 using PublicLib;
 using Xunit;
+using static FENNEDOR.Tests.Screen;
 
 namespace FENNEDOR.Tests
 {
     public class CollectMoneyPlanManagerTests
     {
-        static GridView View(Form f) => TestApp.Field<GridView>(f, "gridView_Main");
-        static DataTable Rows(Form f) => (DataTable)TestApp.Field<GridControl>(f, "gridControl_Main").DataSource;
-        static string[] Names(Form f) => Rows(f).Rows.Cast<DataRow>().Select(r => r["CUST_NM"].ToString()).ToArray();
+        static string[] Names(Form f) => Column(f, "CUST_NM");
 
         /// <summary>가나상회 collects monthly on the 15th, 다라마트 weekly, 바사상사 on a fixed date.</summary>
         static void Seed()
@@ -46,9 +43,7 @@ namespace FENNEDOR.Tests
             Assert.NotEmpty(TestApp.Field<DevExpress.XtraEditors.Repository.RepositoryItemLookUpEdit>(f, "repositoryItemLookUpEdit_ARC_WEEK_CD").Rows.Cast<object>());
             Assert.Equal(new[] { "가나상회", "다라마트", "바사상사" }, Names(f));
 
-            var search = TestApp.Field<TextEdit>(f, "textEdit_Search");
-            search.Text = "다라";
-            TestApp.Press(search, '\r');
+            Search(f, "다라");
             Assert.Equal(new[] { "다라마트" }, Names(f));
         });
 
@@ -136,7 +131,7 @@ namespace FENNEDOR.Tests
             Assert.Equal(new[] { "바사상사" }, Names(plans));
 
             customers.Activate();
-            TestApp.Field<SimpleButton>(customers, "simpleButton_CorrectPlan").PerformClick();
+            Click(customers, "CorrectPlan");
             TestApp.Pump();
             Assert.Equal(3, Names(plans).Length);
         });
@@ -146,17 +141,14 @@ namespace FENNEDOR.Tests
         {
             var f = Open();
             Assert.Equal(new[] { "[RPT] CustBizList 화면이 설치되어 있지 않습니다." },
-                TestApp.Answering(() => TestApp.Field<SimpleButton>(f, "simpleButton_CustBizList").PerformClick()));
+                TestApp.Answering(() => Click(f, "CustBizList")));
         });
 
         [Fact]
         public void ExcelWritesThePlans() => TestApp.Run(() =>
         {
             Open();
-            string path = Path.Combine(ConstClass._TEMP_PATH, "plans.xlsx");
-            TestApp.SavingAs(path, () => TestApp.Command("엑셀"));
-            using (var book = new ClosedXML.Excel.XLWorkbook(path))
-                Assert.Contains(book.Worksheet(1).Row(2).Cells().Select(c => c.GetString()), v => v == "15일");
+            Assert.Contains("15일", ExportedRow("plans.xlsx", 2));
         });
     }
 }

@@ -3,10 +3,9 @@ using System.IO;
 using System.Linq;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
-using DevExpress.XtraGrid;
-using DevExpress.XtraGrid.Views.Grid;
 using PublicLib;
 using Xunit;
+using static FENNEDOR.Tests.Screen;
 
 namespace FENNEDOR.Tests
 {
@@ -49,8 +48,7 @@ namespace FENNEDOR.Tests
             string[] change = null;
             TestApp.WithDialog("변경 이력", d =>
             {
-                var log = (DataTable)TestApp.Field<GridControl>(d, "gridControl_Main").DataSource;
-                change = log.Rows.Cast<DataRow>().Select(r => r["FIELD_NM"] + ":" + r["BEFORE_VAL"] + ">" + r["AFTER_VAL"]).ToArray();
+                change = Rows(d).Rows.Cast<DataRow>().Select(r => r["FIELD_NM"] + ":" + r["BEFORE_VAL"] + ">" + r["AFTER_VAL"]).ToArray();
                 d.Close();
             }, () => Button(f, "ChangeLog").PerformClick());
             Assert.Equal(new[] { "전화번호:02-111-1111>02-999-9999" }, change);
@@ -66,7 +64,7 @@ namespace FENNEDOR.Tests
             try
             {
                 f = TestApp.Open<CustManager>();
-                Assert.Equal("Y", TestApp.Field<GridView>(f, "gridView_Main").GetFocusedDataRow()["CHG_YN"]);
+                Assert.Equal("Y", View(f).GetFocusedDataRow()["CHG_YN"]);
                 Assert.False(Button(f, "ChangeLog").Visible);
                 Button(f, "ChangeLog").PerformClick();
                 TestApp.Pump();

@@ -1,22 +1,19 @@
 using System;
 using System.Data;
-using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Views.Grid;
-using PublicLib;
 using Xunit;
+using static FENNEDOR.Tests.Screen;
 
 namespace FENNEDOR.Tests
 {
     public class CustManagerTests
     {
-        static GridView View(Form f) => TestApp.Field<GridView>(f, "gridView_Main");
-        static DataTable Rows(Form f) => (DataTable)TestApp.Field<GridControl>(f, "gridControl_Main").DataSource;
-        static string[] Names(Form f) => Rows(f).Rows.Cast<DataRow>().Where(r => r.RowState != DataRowState.Deleted).Select(r => r["CUST_NM"].ToString()).ToArray();
+        static string[] Names(Form f) => Column(f, "CUST_NM");
         static T Editor<T>(Form f, string name) => TestApp.Field<T>(f, name);
 
         /// <summary>가나상회 and 다라마트, and the customer screen opened on them.</summary>
@@ -39,9 +36,7 @@ namespace FENNEDOR.Tests
             Assert.Equal(new[] { "가나상회", "다라마트" }, Names(f));
 
             Editor<LookUpEdit>(f, "lookUpEdit_SEARCH_TYPE_CD").EditValue = "02";
-            var search = Editor<TextEdit>(f, "textEdit_Search");
-            search.Text = "김철";
-            TestApp.Press(search, '\r');
+            Search(f, "김철");
             Assert.Equal(new[] { "다라마트" }, Names(f));
             Assert.Equal("김철수", Editor<TextEdit>(f, "textEdit_OWNER_NM").Text);
 
@@ -98,13 +93,6 @@ namespace FENNEDOR.Tests
             Assert.Equal(new[] { "다라마트" }, Names(f));
         });
 
-        /// <summary>Clicks the check box that selects the row, as the mouse does.</summary>
-        static void CheckRow(CustManager f, int row)
-        {
-            var grid = TestApp.Field<GridControl>(f, "gridControl_Main").Controls.OfType<DataGridView>().Single();
-            typeof(DataGridView).GetMethod("OnCellClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(grid, new object[] { new DataGridViewCellEventArgs(0, row) });
-        }
-
         [Fact]
         public void BatchGradeChangeAppliesToCheckedCustomers() => TestApp.Run(() =>
         {
@@ -124,9 +112,7 @@ namespace FENNEDOR.Tests
             var f = OpenWithCustomers();
             TestApp.WithDialog("우편번호 검색", d =>
             {
-                var search = TestApp.Field<TextEdit>(d, "textEdit_Search");
-                search.Text = "부산";
-                TestApp.Press(search, '\r');
+                Search(d, "부산");
                 TestApp.Field<GridView>(d, "gridView_Main").FocusedRowHandle = 0;
                 typeof(Form).Assembly.GetType("System.Windows.Forms.Control").GetMethod("OnKeyDown", BindingFlags.Instance | BindingFlags.NonPublic)
                     .Invoke(TestApp.Field<GridControl>(d, "gridControl_Main"), new object[] { new KeyEventArgs(Keys.Enter) });
@@ -149,18 +135,10 @@ namespace FENNEDOR.Tests
         public void ExcelExportsTheLastSearch() => TestApp.Run(() =>
         {
             var f = OpenWithCustomers();
-            var search = Editor<TextEdit>(f, "textEdit_Search");
-            search.Text = "다라";
-            TestApp.Press(search, '\r');
-            search.Text = "";
-            string path = Path.Combine(ConstClass._TEMP_PATH, "customers.xlsx");
-            TestApp.SavingAs(path, () => TestApp.Command("엑셀"));
-            using (var book = new ClosedXML.Excel.XLWorkbook(path))
-            {
-                var sheet = book.Worksheet(1);
-                Assert.Contains(sheet.Row(2).Cells().Select(c => c.GetString()), v => v == "다라마트");
-                Assert.True(sheet.Row(3).IsEmpty());
-            }
+            Search(f, "다라");
+            Editor<TextEdit>(f, "textEdit_Search").Text = "";
+            Assert.Contains("다라마트", ExportedRow("customers.xlsx", 2));
+            Assert.All(ExportedRow("customers.xlsx", 3), cell => Assert.Equal("", cell));
         });
     }
 }

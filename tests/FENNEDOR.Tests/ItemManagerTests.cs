@@ -1,23 +1,17 @@
 using System.Data;
-using System.Drawing;
-using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid;
-using DevExpress.XtraGrid.Views.Grid;
 using PublicLib;
 using Xunit;
+using static FENNEDOR.Tests.Screen;
 
 namespace FENNEDOR.Tests
 {
     public class ItemManagerTests
     {
-        static GridView View(Form f, string name = "gridView_Main") => TestApp.Field<GridView>(f, name);
-        static DataTable Rows(Form f, string name = "gridControl_Main") => (DataTable)TestApp.Field<GridControl>(f, name).DataSource;
-        static string[] Column(DataTable t, string column) => t.Rows.Cast<DataRow>().Where(r => r.RowState != DataRowState.Deleted).Select(r => r[column].ToString()).ToArray();
-        static void Click(Form f, string button) => TestApp.Field<SimpleButton>(f, "simpleButton_" + button).PerformClick();
 
         /// <summary>사과 with six grade prices and two specs, 배, and the unused 포도.</summary>
         static ItemManager OpenWithItems()
@@ -37,12 +31,10 @@ namespace FENNEDOR.Tests
             Assert.Equal(grades, Enumerable.Range(1, 6).Select(i => TestApp.Field<LabelControl>(f, "labelControl_UNIT_COST_" + i).Text));
             Assert.Equal(new[] { "사과", "배" }, Column(Rows(f), "ITEM_NM"));
 
-            var search = TestApp.Field<TextEdit>(f, "textEdit_Search");
-            search.Text = "배";
-            TestApp.Press(search, '\r');
+            Search(f, "배");
             Assert.Equal(new[] { "배" }, Column(Rows(f), "ITEM_NM"));
 
-            search.Text = "";
+            TestApp.Field<TextEdit>(f, "textEdit_Search").Text = "";
             TestApp.Field<CheckEdit>(f, "checkEdit_DEL_YN").Checked = true;
             TestApp.Command("조회");
             Assert.Equal(new[] { "사과", "배", "포도" }, Column(Rows(f), "ITEM_NM"));
@@ -136,10 +128,7 @@ namespace FENNEDOR.Tests
         public void ExcelWritesTheItems() => TestApp.Run(() =>
         {
             OpenWithItems();
-            string path = Path.Combine(ConstClass._TEMP_PATH, "items.xlsx");
-            TestApp.SavingAs(path, () => TestApp.Command("엑셀"));
-            using (var book = new ClosedXML.Excel.XLWorkbook(path))
-                Assert.Contains(book.Worksheet(1).Row(2).Cells().Select(c => c.GetString()), v => v == "사과");
+            Assert.Contains("사과", ExportedRow("items.xlsx", 2));
         });
 
         [Fact]
