@@ -1,8 +1,7 @@
 using System;
 using System.Data;
-using System.Globalization;
-using System.Text;
 using MySqlConnector;
+using Newtonsoft.Json;
 using ClientLib.CommonService;
 
 namespace ClientLib
@@ -15,6 +14,9 @@ namespace ClientLib
     {
         public static string _CONNECTION_STRING;
         public static System.Net.WebClient _WEB_CLIENT = new System.Net.WebClient();
+
+        /// <summary>Rows go to the procedures as a JSON array of objects, dates as the database writes them.</summary>
+        private static readonly JsonSerializerSettings JsonSettings = new JsonSerializerSettings { DateFormatString = "yyyy-MM-dd HH:mm:ss" };
 
         public static SerializedSqlParam CreateSqlParameter(string name, SqlDbType type, object value, ParameterDirection direction, int size)
         {
@@ -81,7 +83,7 @@ namespace ClientLib
                         foreach (ResultData t in tables)
                         {
                             if (t == null || t.TableData == null) continue;
-                            cmd.Parameters.Add(new MySqlParameter(t.TableData.TableName, MySqlDbType.LongText) { Value = ToJson(t.TableData) });
+                            cmd.Parameters.Add(new MySqlParameter(t.TableData.TableName, MySqlDbType.LongText) { Value = JsonConvert.SerializeObject(t.TableData, JsonSettings) });
                         }
                     }
 
@@ -101,14 +103,6 @@ namespace ClientLib
                         cmd.ExecuteNonQuery();
                     }
 
-                    if (sqlParams != null)
-                    {
-                        foreach (SerializedSqlParam p in sqlParams)
-                        {
-                            if (p.Direction != ParameterDirection.Input)
-                                p.Value = cmd.Parameters[p.ParameterName].Value;
-                        }
-                    }
                 }
                 result.isError = false;
                 result.ResultValue = "";
@@ -119,75 +113,6 @@ namespace ClientLib
                 result.ResultValue = ex.Message;
             }
             return result;
-        }
-
-        /// <summary>
-        /// The rows as a JSON array of objects: column name to value, DBNull as null, DateTime as
-        /// 'yyyy-MM-dd HH:mm:ss', numbers and booleans bare, anything else as a string.
-        /// </summary>
-        public static string ToJson(DataTable table)
-        {
-            StringBuilder sb = new StringBuilder("[");
-            for (int r = 0; r < table.Rows.Count; r++)
-            {
-                DataRow row = table.Rows[r];
-                // Deleted rows only hold their original values.
-                DataRowVersion version = row.RowState == DataRowState.Deleted ? DataRowVersion.Original : DataRowVersion.Default;
-                if (r > 0) sb.Append(',');
-                sb.Append('{');
-                for (int c = 0; c < table.Columns.Count; c++)
-                {
-                    if (c > 0) sb.Append(',');
-                    AppendString(sb, table.Columns[c].ColumnName);
-                    sb.Append(':');
-                    AppendValue(sb, row[c, version]);
-                }
-                sb.Append('}');
-            }
-            sb.Append(']');
-            return sb.ToString();
-        }
-
-        private static void AppendValue(StringBuilder sb, object value)
-        {
-            if (value == null || value == DBNull.Value)
-                sb.Append("null");
-            else if (value is bool)
-                sb.Append((bool)value ? "true" : "false");
-            else if (value is DateTime)
-                AppendString(sb, ((DateTime)value).ToString("yyyy-MM-dd HH:mm:ss", CultureInfo.InvariantCulture));
-            else if (value is double || value is float)
-            {
-                double d = Convert.ToDouble(value, CultureInfo.InvariantCulture);
-                if (double.IsNaN(d) || double.IsInfinity(d)) sb.Append("null");
-                else sb.Append(d.ToString("R", CultureInfo.InvariantCulture));
-            }
-            else if (value is decimal || value is int || value is long || value is short || value is byte
-                     || value is uint || value is ulong || value is ushort || value is sbyte)
-                sb.Append(Convert.ToString(value, CultureInfo.InvariantCulture));
-            else
-                AppendString(sb, Convert.ToString(value, CultureInfo.InvariantCulture));
-        }
-
-        private static void AppendString(StringBuilder sb, string s)
-        {
-            sb.Append('"');
-            foreach (char ch in s)
-            {
-                switch (ch)
-                {
-                    case '"': sb.Append("\\\""); break;
-                    case '\\': sb.Append("\\\\"); break;
-                    case '\n': sb.Append("\\n"); break;
-                    case '\r': sb.Append("\\r"); break;
-                    case '\t': sb.Append("\\t"); break;
-                    default:
-                        if (ch < ' ') sb.Append("\\u").Append(((int)ch).ToString("x4"));
-                        else sb.Append(ch);
-                        break;
-                }
-            }
-            sb.Append('"');
         }
     }
 }
