@@ -94,7 +94,7 @@ namespace PublicLib
             m_Repository_DT = new RepositoryItemDateEdit { Name = "m_Repository_DT" };
             m_Repository_CheckYN = new RepositoryItemCheckEdit { Name = "m_Repository_CheckYN", ValueChecked = "Y", ValueUnchecked = "N" };
             m_BarManager = new BarManager(components);
-            m_GridPopupMenu = new PopupMenu(components) { Manager = m_BarManager };
+            m_GridPopupMenu = new PopupMenu(components);
             foreach (RepositoryItemTextEdit n in new[] { m_Repository_N0, m_Repository_N1, m_Repository_N2, m_Repository_N3, m_Repository_N4 })
             {
                 n.Mask.MaskType = DevExpress.XtraEditors.Mask.MaskType.Numeric;

@@ -13,7 +13,6 @@ namespace DevExpress.XtraBars
     {
         public PopupMenu() { }
         public PopupMenu(IContainer container) { container?.Add(this); }
-        public BarManager Manager { get; set; }
         public void BeginInit() { }
         public void EndInit() { }
     }
