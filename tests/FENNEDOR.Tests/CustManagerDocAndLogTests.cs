@@ -28,7 +28,7 @@ namespace FENNEDOR.Tests
             string stored = TestApp.Query("SELECT BIZ_DOC_PATH FROM TB_CUST WHERE COMP_CD = '1000' AND CUST_CD = '00001'").Rows[0][0].ToString();
             Assert.EndsWith(".png", stored);
 
-            // Mono 6.8 refuses to shell-open a file that is not executable ("Access denied"), after the download.
+            // Debian's Mono 6.8 never runs xdg-open for a file it cannot start ("Access denied"), after the download.
             TestApp.Answering(() => Button(f, "BIZ_DOC_View").PerformClick());
             Assert.Equal(bytes, File.ReadAllBytes(ConstClass._TEMP_PATH + "00001.png"));
 
