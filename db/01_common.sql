@@ -1,5 +1,5 @@
 -- Common codes, users, and the procedure that reads a code group.
--- Load in file-name order: mysql fennedor < db/01_common.sql
+-- Loaded by db/setup.sh in file-name order.
 -- Re-runnable: tables are dropped and created again with their rows.
 
 SET NAMES utf8mb4;

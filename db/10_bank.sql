@@ -1,5 +1,5 @@
 -- 은행관리 (BankManager): the company's bank accounts.
--- Load in file-name order: mysql fennedor < db/10_bank.sql
+-- Loaded by db/setup.sh in file-name order.
 -- Re-runnable: the table is dropped and created again.
 
 SET NAMES utf8mb4;
@@ -65,10 +65,6 @@ BEGIN
         RESIGNAL;
     END;
 
-    IF ADATA IS NULL OR JSON_VALID(ADATA) = 0 OR JSON_LENGTH(ADATA) = 0 THEN
-        SIGNAL SQLSTATE '45000' SET MESSAGE_TEXT = '변경된 정보가 없습니다.';
-    END IF;
-
     DROP TEMPORARY TABLE IF EXISTS TMP_BANK;
     CREATE TEMPORARY TABLE TMP_BANK AS
     SELECT j.RN, j.BANK_CD, j.BANK_NO, j.BANK_NM, j.ACC_NO, j.OWNER_NM,
@@ -81,7 +77,7 @@ BEGIN
                BANK_NM   VARCHAR(100) PATH '$.BANK_NM',
                ACC_NO    VARCHAR(50)  PATH '$.ACC_NO',
                OWNER_NM  VARCHAR(100) PATH '$.OWNER_NM',
-               PRNNO     INT          PATH '$.PRNNO' NULL ON ERROR,
+               PRNNO     INT          PATH '$.PRNNO',
                DEL_YN    CHAR(1)      PATH '$.DEL_YN',
                REMARK    VARCHAR(500) PATH '$.REMARK',
                RowStatus VARCHAR(3)   PATH '$.RowStatus')) j;
@@ -89,11 +85,6 @@ BEGIN
     IF EXISTS (SELECT 1 FROM TMP_BANK t
                 WHERE t.RowStatus IN ('INS', 'UPD') AND IFNULL(t.BANK_NM, '') = '') THEN
         SIGNAL SQLSTATE '45000' SET MESSAGE_TEXT = '은행명을 입력하지 않은 자료가 있습니다.';
-    END IF;
-
-    IF EXISTS (SELECT 1 FROM TMP_BANK t
-                WHERE t.RowStatus IN ('UPD', 'DEL') AND IFNULL(t.BANK_CD, '') = '') THEN
-        SIGNAL SQLSTATE '45000' SET MESSAGE_TEXT = '코드가 없는 자료는 수정하거나 삭제할 수 없습니다.';
     END IF;
 
     START TRANSACTION;

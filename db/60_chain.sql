@@ -1,7 +1,7 @@
 -- 체인점 관리 (ChainManager), the chain dialog (ChainForm) and the customer search dialog
 -- (CustSearchForm): chain head offices (체인본점) and the customers (TB_CUST, 50_cust.sql)
 -- registered to them as their chain stores.
--- Load in file-name order: mysql fennedor < db/60_chain.sql
+-- Loaded by db/setup.sh in file-name order.
 -- Re-runnable: the tables are dropped and created again.
 
 SET NAMES utf8mb4;
