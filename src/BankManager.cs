@@ -158,6 +158,8 @@ namespace FENNEDOR
             int nProrder = 0;
             for (int i = 0; i < table.Rows.Count; i++)
             {
+                // A row deleted before saving holds no current values.
+                if (table.Rows[i].RowState == DataRowState.Deleted) continue;
                 // Null or non-numeric PRNNO counts as 0. For example, orders 1, 3 and 2 give 4 for
                 // the new row, and an empty table gives 1.
                 if (nProrder < UtilClass.toInt(table.Rows[i]["PRNNO"], 0))

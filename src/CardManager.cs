@@ -155,6 +155,8 @@ namespace FENNEDOR
             // 5 give 8. An empty table, or only zero, negative or non-numeric values, gives 1.
             for (int i = 0; i < dt.Rows.Count; i++)
             {
+                // A row deleted before saving holds no current values.
+                if (dt.Rows[i].RowState == DataRowState.Deleted) continue;
                 if (prnno < UtilClass.toInt(dt.Rows[i]["PRNNO"], 0))
                 {
                     prnno = UtilClass.toInt(dt.Rows[i]["PRNNO"], 0);

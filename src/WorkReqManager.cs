@@ -143,6 +143,9 @@ namespace FENNEDOR {
             // count as 0, so orders 3, 7 and blank give 8, and an empty list gives 1.
             int iPRNNO = 0;
             for(int i = 0; i < oDT.Rows.Count; i++) {
+                // A row deleted before saving holds no current values.
+                if(oDT.Rows[i].RowState == DataRowState.Deleted)
+                    continue;
                 if(iPRNNO < UtilClass.toInt(oDT.Rows[i]["PRNNO"], 0))
                     iPRNNO = UtilClass.toInt(oDT.Rows[i]["PRNNO"], 0);
             }

@@ -49,17 +49,17 @@ namespace FENNEDOR.Tests
         {
             var f = OpenWithTwoAccounts();
             var view = View(f);
+            view.FocusedRowHandle = 1;
+            TestApp.Command("삭제");
+            Rows(f).Rows[0]["OWNER_NM"] = "이영희";
             TestApp.Command("신규");
             view.ActiveEditor.Text = "우리은행";
             view.PostEditor();
             view.GetFocusedDataRow()["BANK_NO"] = "020";
-            view.FocusedRowHandle = 1;
-            TestApp.Command("삭제");
-            Rows(f).Rows[0]["OWNER_NM"] = "이영희";
             Assert.Empty(TestApp.Answering(() => TestApp.Command("저장")));
 
             var stored = TestApp.Query("SELECT BANK_NM, OWNER_NM, PRNNO FROM TB_BANK WHERE COMP_CD = '1000' ORDER BY PRNNO");
-            Assert.Equal(new[] { "국민은행/이영희/1", "우리은행//4" }, stored.Rows.Cast<DataRow>().Select(r => r[0] + "/" + r[1] + "/" + r[2]));
+            Assert.Equal(new[] { "국민은행/이영희/1", "우리은행//2" }, stored.Rows.Cast<DataRow>().Select(r => r[0] + "/" + r[1] + "/" + r[2]));
             Assert.Equal(2, Rows(f).Rows.Count);
         });
 
