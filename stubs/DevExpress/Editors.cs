@@ -142,7 +142,7 @@ namespace DevExpress.XtraEditors
     }
 
     /// <summary>A one-line text editor; with a mask its value is a number or a date.</summary>
-    public class TextEdit : BaseEdit, ISupportInitialize
+    public class TextEdit : BaseEdit
     {
         protected readonly TextBox Box = new TextBox { Dock = DockStyle.Fill, BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle };
         readonly Label prompt = new Label { ForeColor = Color.Gray, AutoSize = true, Location = new Point(1, 1), Cursor = Cursors.IBeam };
@@ -168,6 +168,7 @@ namespace DevExpress.XtraEditors
             };
             Box.GotFocus += (s, e) => UpdatePrompt();
             Box.LostFocus += (s, e) => { ShowValue(); UpdatePrompt(); };
+            ApplyProperties();
         }
 
         protected virtual RepositoryItemTextEdit CreateProperties() => new RepositoryItemTextEdit();
@@ -200,8 +201,6 @@ namespace DevExpress.XtraEditors
             prompt.Visible = prompt.Text.Length > 0 && Box.Text.Length == 0 && !Box.Focused;
         }
 
-        public void BeginInit() { }
-        public void EndInit() { ApplyProperties(); }
     }
 
     /// <summary>A list of check boxes; in single mode checking one item unchecks the others.</summary>

@@ -74,7 +74,7 @@ namespace DevExpress.XtraEditors.Repository
 namespace DevExpress.XtraEditors
 {
     /// <summary>Shows the picked row's display text; the button, F4 or Alt+Down opens the list.</summary>
-    public class LookUpEdit : BaseEdit, System.ComponentModel.ISupportInitialize
+    public class LookUpEdit : BaseEdit
     {
         readonly TextBox box = new TextBox { Dock = DockStyle.Fill, ReadOnly = true, BackColor = SystemColors.Window, BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle };
         readonly Button drop = new Button { Dock = DockStyle.Right, Width = 18, Text = "▾", TabStop = false };
@@ -133,7 +133,5 @@ namespace DevExpress.XtraEditors
             list.Focus();
         }
 
-        public void BeginInit() { }
-        public void EndInit() { }
     }
 }

@@ -47,7 +47,7 @@ namespace DevExpress.XtraEditors.Repository
 namespace DevExpress.XtraEditors
 {
     /// <summary>A check box whose edit value is ValueChecked or ValueUnchecked.</summary>
-    public class CheckEdit : BaseEdit, System.ComponentModel.ISupportInitialize
+    public class CheckEdit : BaseEdit
     {
         readonly CheckBox box = new CheckBox { Dock = DockStyle.Fill };
         bool showing;
@@ -75,8 +75,6 @@ namespace DevExpress.XtraEditors
             showing = false;
         }
 
-        public void BeginInit() { }
-        public void EndInit() { }
     }
 
     public class MemoEdit : TextEdit
