@@ -430,7 +430,7 @@ namespace DevExpress.XtraGrid.Views.Grid
         {
             if (Grid?.BindingContext == null || GridControl.DataSource != sender) return;
             var manager = Grid.BindingContext[GridControl.DataSource];
-            if ((manager.Current as DataRowView)?.Row != e.Row) return;
+            if (CurrentRow(manager)?.Row != e.Row) return;
             foreach (Binding binding in manager.Bindings)
                 if (binding.BindingMemberInfo.BindingField == e.Column.ColumnName) binding.ReadValue();
         }
@@ -527,7 +527,7 @@ namespace DevExpress.XtraGrid.Views.Grid
             PostEditor();
             if (Grid?.DataSource == null || Grid.BindingContext == null) return;
             var manager = Grid.BindingContext[Grid.DataSource];
-            if (manager.Current is DataRowView row)
+            if (CurrentRow(manager) is DataRowView row)
                 foreach (Binding binding in manager.Bindings)
                 {
                     object shown = TypeDescriptor.GetProperties(binding.Control)[binding.PropertyName].GetValue(binding.Control);
@@ -535,6 +535,9 @@ namespace DevExpress.XtraGrid.Views.Grid
                 }
             manager.EndCurrentEdit();
         }
+
+        /// <summary>The manager's current row; null when its list has none.</summary>
+        static DataRowView CurrentRow(BindingManagerBase manager) => manager.Position >= 0 && manager.Position < manager.Count ? manager.Current as DataRowView : null;
 
         /// <summary>Equal values, taking null, DBNull and empty text as one and numbers by value.</summary>
         static bool SameValue(object a, object b)

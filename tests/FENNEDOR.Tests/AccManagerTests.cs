@@ -75,6 +75,19 @@ namespace FENNEDOR.Tests
         });
 
         [Fact]
+        public void NewAccountGetsItsFirstDescription() => TestApp.Run(() =>
+        {
+            var f = OpenWithAccounts();
+            TestApp.WithDialog("계정 추가", d => Answer(d, "카드", DialogResult.Yes), () => Click(f, "AccAdd"));
+            Accounts(f).FocusedRowHandle = 2;
+            TestApp.Pump();
+            Click(f, "AddJukyo");
+            Details(f).GetFocusedDataRow()["JUKYO_NM"] = "연회비";
+            Assert.Empty(TestApp.Answering(() => TestApp.Command("저장")));
+            Assert.Equal(new[] { "연회비" }, Column(TestApp.Query("SELECT j.JUKYO_NM FROM TB_ACC_JUKYO j JOIN TB_ACC a ON a.COMP_CD = j.COMP_CD AND a.ACC_CD = j.ACC_CD WHERE a.COMP_CD = '1000' AND a.ACC_NM = '카드'"), "JUKYO_NM"));
+        });
+
+        [Fact]
         public void SaveStoresAccountsAndDescriptionsAndRefusesEmptyNames() => TestApp.Run(() =>
         {
             var f = OpenWithAccounts();

@@ -45,6 +45,15 @@ namespace FENNEDOR.Tests
         });
 
         [Fact]
+        public void NewRowAfterAnEmptySearchTakesTheFirstOrder() => TestApp.Run(() =>
+        {
+            var f = OpenWithTwoAccounts();
+            Search(f, "없는은행");
+            TestApp.Command("신규");
+            Assert.Equal(1, View(f).GetFocusedDataRow()["PRNNO"].toInt());
+        });
+
+        [Fact]
         public void SaveStoresAddedChangedAndDeletedRows() => TestApp.Run(() =>
         {
             var f = OpenWithTwoAccounts();

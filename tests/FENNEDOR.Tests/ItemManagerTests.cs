@@ -83,13 +83,13 @@ namespace FENNEDOR.Tests
         });
 
         /// <summary>Clicks the button of the focused item's 규격관리 cell, as the mouse does.</summary>
-        static void ClickSpecButton(ItemManager f)
+        static void ClickSpecButton(ItemManager f, int row = 0)
         {
             var grid = TestApp.Field<GridControl>(f, "gridControl_Main").Controls.OfType<DataGridView>().Single();
             var column = grid.Columns.Cast<DataGridViewColumn>().Single(c => c.HeaderText == "규격관리");
-            var cell = grid.GetCellDisplayRectangle(column.Index, 0, false);
+            var cell = grid.GetCellDisplayRectangle(column.Index, row, false);
             typeof(DataGridView).GetMethod("OnCellMouseClick", BindingFlags.Instance | BindingFlags.NonPublic)
-                .Invoke(grid, new object[] { new DataGridViewCellMouseEventArgs(column.Index, 0, cell.Width - 5, 5, new MouseEventArgs(MouseButtons.Left, 1, 0, 0, 0)) });
+                .Invoke(grid, new object[] { new DataGridViewCellMouseEventArgs(column.Index, row, cell.Width - 5, 5, new MouseEventArgs(MouseButtons.Left, 1, 0, 0, 0)) });
         }
 
         [Fact]
@@ -122,6 +122,22 @@ namespace FENNEDOR.Tests
                 Click(d, "Cancel");
             }, () => ClickSpecButton(f));
             Assert.Equal(2, TestApp.Query("SELECT * FROM TB_ITEM_SPEC WHERE COMP_CD = '1000'").Rows.Count);
+        });
+
+        [Fact]
+        public void SpecDialogSavesTheFirstSpecOfAnItem() => TestApp.Run(() =>
+        {
+            var f = OpenWithItems();
+            View(f).FocusedRowHandle = 1;
+            TestApp.Pump();
+            var messages = TestApp.Answering(() => TestApp.WithDialog("규격 관리", d =>
+            {
+                Click(d, "ADD");
+                View(d, "gridView_Spec").GetFocusedDataRow()["SPEC_NM"] = "3kg";
+                Click(d, "Save");
+            }, () => ClickSpecButton(f, 1)));
+            Assert.Empty(messages);
+            Assert.Equal(new[] { "3kg" }, Column(TestApp.Query("SELECT SPEC_NM FROM TB_ITEM_SPEC WHERE COMP_CD = '1000' AND ITEM_CD = '00002'"), "SPEC_NM"));
         });
 
         [Fact]
