@@ -1,4 +1,5 @@
 // Stand-in for the DevExpress banded grid: a grid view whose bands' captions head their columns.
+using System.Collections.Generic;
 using System.Collections.ObjectModel;
 using System.Linq;
 using System.Windows.Forms;
@@ -44,6 +45,9 @@ namespace DevExpress.XtraGrid.Views.BandedGrid
     {
         public GridBandCollection Bands { get; } = new GridBandCollection();
         public new BandedGridViewAppearances Appearance { get; } = new BandedGridViewAppearances();
+
+        /// <summary>The visible columns band by band, each band's in its own order.</summary>
+        protected override IEnumerable<GridColumn> ShownColumns() => Bands.OrderBy(b => b.VisibleIndex).SelectMany(b => b.Columns).Where(c => c.Visible);
 
         protected override void OnGridControlSet()
         {

@@ -178,6 +178,8 @@ namespace DevExpress.XtraEditors
         public override string Text { get => Box.Text; set => Box.Text = value; }
         public bool ReadOnly { get => Properties.ReadOnly; set => Properties.ReadOnly = value; }
         public void SelectAll() => Box.SelectAll();
+        /// <summary>Types the character over the selection, as a key pressed in the box does.</summary>
+        internal void Type(char key) { if (!Box.ReadOnly && !char.IsControl(key)) Box.SelectedText = key.ToString(); }
         protected override void OnGotFocus(EventArgs e) { base.OnGotFocus(e); Box.Focus(); }
         protected override void OnCreateControl() { base.OnCreateControl(); PerformLayout(); }
 

@@ -54,7 +54,7 @@ namespace DevExpress.XtraGrid
     {
         object dataSource;
         BaseView mainView;
-        internal readonly DataGridView Grid = new DataGridView
+        internal readonly GridTable Grid = new GridTable
         {
             Dock = DockStyle.Fill, AutoGenerateColumns = false, AllowUserToAddRows = false, AllowUserToDeleteRows = false,
             AllowUserToResizeRows = false, RowHeadersVisible = false, SelectionMode = DataGridViewSelectionMode.FullRowSelect,
@@ -93,6 +93,13 @@ namespace DevExpress.XtraGrid
                 book.SaveAs(path);
             }
         }
+    }
+
+    /// <summary>The table that draws the grid; Enter moves on to the next column where the view asks for it.</summary>
+    class GridTable : DataGridView
+    {
+        protected override bool ProcessDataGridViewKey(KeyEventArgs e) =>
+            e.KeyData == Keys.Enter && (Parent as GridControl)?.View?.OptionsNavigation.EnterMoveNextColumn == true ? ProcessTabKey(Keys.Tab) : base.ProcessDataGridViewKey(e);
     }
 }
 
@@ -382,6 +389,9 @@ namespace DevExpress.XtraGrid.Views.Grid
 
         internal bool CanEdit(GridColumn column) => OptionsBehavior.Editable && column.OptionsColumn.AllowEdit && !column.OptionsColumn.ReadOnly && !(column.ColumnEdit?.ReadOnly ?? false);
 
+        /// <summary>The visible columns in the order they are shown.</summary>
+        protected virtual IEnumerable<GridColumn> ShownColumns() => Columns.Where(c => c.Visible).OrderBy(c => c.VisibleIndex < 0 ? int.MaxValue : c.VisibleIndex);
+
         /// <summary>Rebuilds the shown columns and binds the data source.</summary>
         internal void Bind()
         {
@@ -390,7 +400,7 @@ namespace DevExpress.XtraGrid.Views.Grid
             binding = true;
             grid.DataSource = null;
             grid.Columns.Clear();
-            foreach (var column in Columns.Where(c => c.Visible).OrderBy(c => c.VisibleIndex < 0 ? int.MaxValue : c.VisibleIndex))
+            foreach (var column in ShownColumns())
             {
                 grid.Columns.Add(new DataGridViewColumn(new GridCell())
                 {
@@ -403,6 +413,11 @@ namespace DevExpress.XtraGrid.Views.Grid
             if (CheckBoxSelecting)
                 grid.Columns.Insert(0, new DataGridViewTextBoxColumn { Width = OptionsSelection.CheckBoxSelectorColumnWidth, Frozen = true, ReadOnly = true });
             grid.MultiSelect = OptionsSelection.MultiSelect;
+            if (ColumnPanelRowHeight > 0)
+            {
+                grid.ColumnHeadersHeightSizeMode = DataGridViewColumnHeadersHeightSizeMode.DisableResizing;
+                grid.ColumnHeadersHeight = ColumnPanelRowHeight;
+            }
             footer.Visible = OptionsView.ShowFooter;
             if (GridControl.DataSource is DataTable table)
             {
@@ -680,6 +695,14 @@ namespace DevExpress.XtraGrid.Views.Grid
                 case Keys.Left: case Keys.Right: case Keys.Home: case Keys.End: case Keys.F4: return true;
                 default: return !dataGridViewWantsInputKey;
             }
+        }
+
+        /// <summary>The grid hands the key that opened the editor on to this host: it is typed into the editor.</summary>
+        protected override void WndProc(ref Message m)
+        {
+            const int WM_CHAR = 0x102;
+            if (m.Msg == WM_CHAR && Editor is TextEdit text) text.Type((char)m.WParam.ToInt32());
+            else base.WndProc(ref m);
         }
 
         public void PrepareEditingControlForEdit(bool selectAll)
