@@ -88,7 +88,11 @@ namespace DevExpress.XtraEditors
             Controls.Add(drop);
             Forward(box);
             drop.Click += (s, e) => ShowPopup();
-            box.KeyDown += (s, e) => { if (e.KeyCode == Keys.F4 || (e.Alt && e.KeyCode == Keys.Down)) ShowPopup(); };
+            box.KeyDown += (s, e) =>
+            {
+                if (e.KeyCode == Keys.F4 || (e.Alt && e.KeyCode == Keys.Down)) ShowPopup();
+                else if (e.Control && (e.KeyCode == Keys.Delete || e.KeyCode == Keys.D0) && !Properties.ReadOnly) EditValue = null;
+            };
         }
 
         public RepositoryItemLookUpEdit Properties { get; }
@@ -104,11 +108,14 @@ namespace DevExpress.XtraEditors
         protected override void OnGotFocus(EventArgs e) { base.OnGotFocus(e); box.Focus(); }
         protected override void ShowValue() => box.Text = Properties.GetDisplayText(EditValue);
 
-        /// <summary>Opens the list of the lookup rows in the popup columns; picking one sets the value.</summary>
+        /// <summary>
+        /// Opens the list of the lookup rows in the popup columns, tall enough for every row up to
+        /// 300 pixels and scrolling beyond; picking one sets the value and returns the focus here.
+        /// </summary>
         public void ShowPopup()
         {
             if (Properties.Rows == null || Properties.ReadOnly) return;
-            var list = new ListView { View = View.Details, FullRowSelect = true, HideSelection = false, MultiSelect = false, HeaderStyle = ColumnHeaderStyle.Nonclickable };
+            var list = new LookUpList { View = View.Details, FullRowSelect = true, HideSelection = false, MultiSelect = false, HeaderStyle = ColumnHeaderStyle.Nonclickable };
             var columns = Properties.Columns.Count > 0 ? Properties.Columns.ToList() : new[] { new LookUpColumnInfo(Properties.DisplayMember, "") }.ToList();
             foreach (var c in columns) list.Columns.Add(c.Caption ?? c.FieldName, c.Width);
             foreach (DataRowView row in Properties.Rows)
@@ -117,21 +124,67 @@ namespace DevExpress.XtraEditors
                 list.Items.Add(item);
                 if (Equals(row[Properties.ValueMember]?.ToString(), EditValue?.ToString())) item.Selected = true;
             }
-            int width = Math.Max(Properties.PopupWidth, Math.Max(Width, columns.Sum(c => c.Width) + 4));
-            var host = new ToolStripControlHost(list) { AutoSize = false, Size = new Size(width, Math.Min(300, 24 + list.Items.Count * 18)) };
-            var popup = new ToolStripDropDown { Padding = Padding.Empty };
-            popup.Items.Add(host);
-            void pick()
+            LookUpPopup popup = null;
+            popup = new LookUpPopup(list, () =>
             {
                 if (list.SelectedItems.Count == 1) EditValue = ((DataRowView)list.SelectedItems[0].Tag)[Properties.ValueMember];
-                popup.Close();
-            }
-            list.ItemActivate += (s, e) => pick();
-            list.MouseClick += (s, e) => pick();
-            list.KeyDown += (s, e) => { if (e.KeyCode == Keys.Enter) pick(); };
+                popup.CloseAsEscape();
+            });
+            var host = new ToolStripControlHost(list) { AutoSize = false };
+            popup.Items.Add(host);
+            // Measured in the font the popup gives the list.
+            list.Font = host.Font;
+            int frame = list.Width - list.ClientSize.Width;
+            int rows = (list.Items.Count > 0 ? list.GetItemRect(list.Items.Count - 1).Bottom : list.Font.Height + 8) + frame;
+            int height = Math.Min(300, rows);
+            host.Size = new Size(Math.Max(Properties.PopupWidth, Math.Max(Width, columns.Sum(c => c.Width) + frame + (rows > height ? SystemInformation.VerticalScrollBarWidth : 0))), height);
+            popup.Closed += (s, e) => { if (e.CloseReason == ToolStripDropDownCloseReason.Keyboard) box.Focus(); };
             popup.Show(this, new Point(0, Height));
+            list.SelectedItems.Cast<ListViewItem>().FirstOrDefault()?.EnsureVisible();
             list.Focus();
         }
+    }
 
+    /// <summary>A lookup's list; the wheel scrolls it only when it holds more rows than it shows.</summary>
+    class LookUpList : ListView
+    {
+        protected override void OnMouseWheel(MouseEventArgs e)
+        {
+            if (Items.Count > 0 && GetItemRect(Items.Count - 1).Bottom > ClientSize.Height) base.OnMouseWheel(e);
+        }
+    }
+
+    /// <summary>A lookup's popup: while it is open, the arrow keys move through its list and Enter picks.</summary>
+    class LookUpPopup : ToolStripDropDown
+    {
+        readonly ListView list;
+        readonly Action pick;
+
+        internal LookUpPopup(ListView list, Action pick)
+        {
+            this.list = list;
+            this.pick = pick;
+            Padding = Padding.Empty;
+            list.ItemActivate += (s, e) => pick();
+            list.MouseClick += (s, e) => pick();
+        }
+
+        /// <summary>Closes as Escape does, which also gives the keys back to the window (Close keeps them on Mono).</summary>
+        internal void CloseAsEscape() => ProcessDialogKey(Keys.Escape);
+
+        protected override bool ProcessCmdKey(ref Message msg, Keys keyData)
+        {
+            int step = keyData == Keys.Up ? -1 : keyData == Keys.Down ? 1 : 0;
+            if (keyData == Keys.Enter) pick();
+            else if (step != 0 && list.Items.Count > 0)
+            {
+                int index = list.SelectedIndices.Count > 0 ? list.SelectedIndices[0] + step : 0;
+                var item = list.Items[Math.Max(0, Math.Min(list.Items.Count - 1, index))];
+                item.Selected = true;
+                item.EnsureVisible();
+            }
+            else return base.ProcessCmdKey(ref msg, keyData);
+            return true;
+        }
     }
 }

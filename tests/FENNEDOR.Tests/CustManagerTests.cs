@@ -76,9 +76,16 @@ namespace FENNEDOR.Tests
             row["CUST_NM"] = "가나상회";
             row["BIZ_TYPE_CD"] = DBNull.Value;
             Assert.Equal(new[] { "가나상회 의 거래처 구분을 선택하십시오." }, TestApp.Answering(() => TestApp.Command("저장")));
-            row["BIZ_TYPE_CD"] = "01";
-            row["APPLY_UNIT_COST_CD"] = DBNull.Value;
+        });
+
+        [Fact]
+        public void GradeClearedWithCtrlDelIsRefused() => TestApp.Run(() =>
+        {
+            var f = OpenWithCustomers();
+            var grade = Editor<LookUpEdit>(f, "lookUpEdit_APPLY_UNIT_COST_CD").Controls.OfType<TextBox>().Single();
+            typeof(Control).GetMethod("OnKeyDown", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(grade, new object[] { new KeyEventArgs(Keys.Control | Keys.Delete) });
             Assert.Equal(new[] { "가나상회 의 등급을 선택하십시오." }, TestApp.Answering(() => TestApp.Command("저장")));
+            Assert.Equal("00", TestApp.Query("SELECT APPLY_UNIT_COST_CD FROM TB_CUST WHERE COMP_CD = '1000' AND CUST_CD = '00001'").Rows[0][0]);
         });
 
         [Fact]
