@@ -124,12 +124,7 @@ namespace DevExpress.XtraEditors
                 list.Items.Add(item);
                 if (Equals(row[Properties.ValueMember]?.ToString(), EditValue?.ToString())) item.Selected = true;
             }
-            LookUpPopup popup = null;
-            popup = new LookUpPopup(list, () =>
-            {
-                if (list.SelectedItems.Count == 1) EditValue = ((DataRowView)list.SelectedItems[0].Tag)[Properties.ValueMember];
-                popup.CloseAsEscape();
-            });
+            var popup = new LookUpPopup(list, picked => EditValue = ((DataRowView)picked.Tag)[Properties.ValueMember]);
             var host = new ToolStripControlHost(list) { AutoSize = false };
             popup.Items.Add(host);
             // Measured in the font the popup gives the list.
@@ -158,24 +153,31 @@ namespace DevExpress.XtraEditors
     class LookUpPopup : ToolStripDropDown
     {
         readonly ListView list;
-        readonly Action pick;
+        readonly Action<ListViewItem> picked;
 
-        internal LookUpPopup(ListView list, Action pick)
+        internal LookUpPopup(ListView list, Action<ListViewItem> picked)
         {
             this.list = list;
-            this.pick = pick;
+            this.picked = picked;
             Padding = Padding.Empty;
-            list.ItemActivate += (s, e) => pick();
-            list.MouseClick += (s, e) => pick();
+            list.ItemActivate += (s, e) => Pick();
+            list.MouseClick += (s, e) => Pick();
         }
 
-        /// <summary>Closes as Escape does, which also gives the keys back to the window (Close keeps them on Mono).</summary>
-        internal void CloseAsEscape() => ProcessDialogKey(Keys.Escape);
+        /// <summary>
+        /// Hands on the selected item and closes as Escape does, which also gives the keys back to
+        /// the window (Close keeps them on Mono).
+        /// </summary>
+        void Pick()
+        {
+            if (list.SelectedItems.Count == 1) picked(list.SelectedItems[0]);
+            ProcessDialogKey(Keys.Escape);
+        }
 
         protected override bool ProcessCmdKey(ref Message msg, Keys keyData)
         {
             int step = keyData == Keys.Up ? -1 : keyData == Keys.Down ? 1 : 0;
-            if (keyData == Keys.Enter) pick();
+            if (keyData == Keys.Enter) Pick();
             else if (step != 0 && list.Items.Count > 0)
             {
                 int index = list.SelectedIndices.Count > 0 ? list.SelectedIndices[0] + step : 0;

@@ -1,7 +1,6 @@
 using System;
 using System.Data;
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid;
@@ -83,7 +82,7 @@ namespace FENNEDOR.Tests
         {
             var f = OpenWithCustomers();
             var grade = Editor<LookUpEdit>(f, "lookUpEdit_APPLY_UNIT_COST_CD").Controls.OfType<TextBox>().Single();
-            typeof(Control).GetMethod("OnKeyDown", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(grade, new object[] { new KeyEventArgs(Keys.Control | Keys.Delete) });
+            TestApp.KeyDown(grade, Keys.Control | Keys.Delete);
             Assert.Equal(new[] { "가나상회 의 등급을 선택하십시오." }, TestApp.Answering(() => TestApp.Command("저장")));
             Assert.Equal("00", TestApp.Query("SELECT APPLY_UNIT_COST_CD FROM TB_CUST WHERE COMP_CD = '1000' AND CUST_CD = '00001'").Rows[0][0]);
         });
@@ -121,8 +120,7 @@ namespace FENNEDOR.Tests
             {
                 Search(d, "부산");
                 TestApp.Field<GridView>(d, "gridView_Main").FocusedRowHandle = 0;
-                typeof(Form).Assembly.GetType("System.Windows.Forms.Control").GetMethod("OnKeyDown", BindingFlags.Instance | BindingFlags.NonPublic)
-                    .Invoke(TestApp.Field<GridControl>(d, "gridControl_Main"), new object[] { new KeyEventArgs(Keys.Enter) });
+                TestApp.KeyDown(TestApp.Field<GridControl>(d, "gridControl_Main"), Keys.Enter);
             }, () => Editor<ButtonEdit>(f, "buttonEdit_POST_NO").PerformClick());
             Assert.Equal(("48058", "부산광역시 해운대구 센텀로"), (Editor<ButtonEdit>(f, "buttonEdit_POST_NO").Text, Editor<TextEdit>(f, "textEdit_ADDR1").Text));
         });

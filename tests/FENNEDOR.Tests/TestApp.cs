@@ -181,6 +181,10 @@ namespace FENNEDOR.Tests
             Pump();
         }
 
+        /// <summary>Raises a key going down in a control, as the keyboard does.</summary>
+        public static void KeyDown(Control control, Keys key) =>
+            typeof(Control).GetMethod("OnKeyDown", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(control, new object[] { new KeyEventArgs(key) });
+
         static string MessageText(Form box)
         {
             var field = box.GetType().GetFields(BindingFlags.Instance | BindingFlags.NonPublic)
