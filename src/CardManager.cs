@@ -31,14 +31,15 @@ namespace FENNEDOR
                 }
             };
 
-            gridView_Main.CellValueChanging += (sender, e) =>
+            gridView_Main.CellValueChanged += (sender, e) =>
             {
                 if (e.Column.FieldName.isEqual("BANK_CD"))
                 {
                     var dr = gridView_Main.GetDataRow(e.RowHandle);
-                    // CellValueChanging passes the new key in e.Value before it is committed. The
-                    // account number and holder columns are read-only, so this copy is their only
-                    // way to change. An unknown key leaves both as they were.
+                    // CellValueChanged passes the new key in e.Value once it is committed, so an
+                    // edit cancelled with Escape copies nothing. The account number and holder
+                    // columns are read-only, so this copy is their only way to change. An unknown
+                    // key leaves both as they were.
                     var drv = repositoryItemLookUpEdit_BANK_CD.GetDataSourceRowByKeyValue(e.Value) as DataRowView;
                     if (drv != null && dr != null)
                     {

@@ -47,9 +47,10 @@ namespace FENNEDOR
 			};
 
 			this.simpleButton_Add.Click += delegate (System.Object sender, System.EventArgs e) {
-				ChainForm frm = new ChainForm("");
-				if (frm.ShowDialog() == DialogResult.Yes) {
-					this.searchProc();
+				using (ChainForm frm = new ChainForm("")) {
+					if (frm.ShowDialog() == DialogResult.Yes) {
+						this.searchProc();
+					}
 				}
 			};
 
@@ -256,6 +257,7 @@ namespace FENNEDOR
 			try {
 				DataRow currentRow = this.gridView_Main.GetFocusedDataRow();
 				if (currentRow == null) {
+					this.gridControl_Det.DataSource = null;
 					return;
 				}
 
@@ -289,9 +291,10 @@ namespace FENNEDOR
 				return;
 			}
 
-			ChainForm frm = new ChainForm(UtilClass.toStr(currentRow["CH_CD"], ""), currentRow);
-			if (frm.ShowDialog() == DialogResult.Yes) {
-				this.searchProc();
+			using (ChainForm frm = new ChainForm(UtilClass.toStr(currentRow["CH_CD"], ""), currentRow)) {
+				if (frm.ShowDialog() == DialogResult.Yes) {
+					this.searchProc();
+				}
 			}
 		}
 

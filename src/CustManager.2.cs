@@ -29,7 +29,7 @@ namespace FENNEDOR
             {
                 if (gridView_Main.GetFocusedDataRow() == null) return;
 
-                if (e.KeyChar != (char)Keys.Return)
+                if (e.KeyChar == (char)Keys.Return)
                 {
                     PublicLib.PostNoForm frm = new PublicLib.PostNoForm();
 
@@ -202,7 +202,7 @@ namespace FENNEDOR
                 }
             };
 
-            textEdit_START_ARC_MONEY.ReadOnly = DateTime.Now.Year > 2023 && DateTime.Now.Month > 11;
+            textEdit_START_ARC_MONEY.ReadOnly = DateTime.Now.Year > 2023 || (DateTime.Now.Year == 2023 && DateTime.Now.Month > 11);
 
             simpleButton_BIZ_DOC_Upload.Click += (object sender, EventArgs e) =>
             {

@@ -27,9 +27,9 @@ namespace FENNEDOR {
                 if(UtilClass.isEqual(e.Column.FieldName, "R_NO"))
                     e.DisplayText = (e.ListSourceRowIndex + 1).ToString();
             });
-            // This handles CellValueChanging rather than CellValueChanged, so the account number
-            // and holder follow the bank as soon as it is picked, before the row is posted.
-            this.gridView_Main.CellValueChanging += new CellValueChangedEventHandler(delegate (object sender, CellValueChangedEventArgs e) {
+            // This handles CellValueChanged, so the account number and holder follow the bank once
+            // it is committed, and an edit cancelled with Escape copies nothing.
+            this.gridView_Main.CellValueChanged += new CellValueChangedEventHandler(delegate (object sender, CellValueChangedEventArgs e) {
                 if(UtilClass.isEqual(e.Column.FieldName, "BANK_CD")) {
                     DataRow oDR = this.gridView_Main.GetDataRow(e.RowHandle);
                     DataRowView oRowView = this.repositoryItemLookUpEdit_BANK_CD.GetDataSourceRowByKeyValue(e.Value) as DataRowView;

@@ -44,6 +44,7 @@ namespace FENNEDOR.Tests
             var editor = Assert.IsType<LookUpEdit>(view.ActiveEditor);
             Assert.Equal(new[] { "BANK_NM", "ACC_NO", "OWNER_NM" }, editor.Properties.Columns.Select(c => c.FieldName));
             editor.EditValue = "002";
+            view.PostEditor();
             var row = view.GetDataRow(0);
             Assert.Equal(("222-22", "김철수"), (row["ACC_NO"].ToString(), row["OWNER_NM"].ToString()));
         });
@@ -85,10 +86,12 @@ namespace FENNEDOR.Tests
             Assert.Equal(new[] { "롯데카드" }, Names(f));
 
             Search(f, "");
+            TestApp.Command("삭제");
             TestApp.Command("신규");
+            Assert.Equal(3, View(f).GetFocusedDataRow()["PRNNO"].toInt());
             View(f).ActiveEditor.Text = "요청카드";
             Assert.Empty(TestApp.Answering(() => TestApp.Command("저장")));
-            Assert.Equal(new[] { "현대카드", "롯데카드", "요청카드" }, Names(f));
+            Assert.Equal(new[] { "롯데카드", "요청카드" }, Names(f));
 
             var cards = TestApp.Open<CardManager>();
             Assert.DoesNotContain("요청카드", Names(cards));

@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Data;
 using System.Linq;
 using System.Windows.Forms;
@@ -116,6 +117,10 @@ namespace FENNEDOR.Tests
         {
             TestApp.Sql("DELETE FROM TB_POST_NO; INSERT INTO TB_POST_NO (POST_NO, ADDR1) VALUES ('06236', '서울특별시 강남구 테헤란로'), ('48058', '부산광역시 해운대구 센텀로')");
             var f = OpenWithCustomers();
+            var asked = new List<char>();
+            foreach (char key in "4\r")
+                TestApp.WithDialog("우편번호 검색", d => { asked.Add(key); d.Close(); }, () => TestApp.Press(Editor<ButtonEdit>(f, "buttonEdit_POST_NO"), key));
+            Assert.Equal(new[] { '\r' }, asked);
             TestApp.WithDialog("우편번호 검색", d =>
             {
                 Search(d, "부산");
