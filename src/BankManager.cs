@@ -37,13 +37,13 @@ namespace FENNEDOR
                 if (e.Column.FieldName.isEqual("BANK_CD"))
                 {
                     DataRow dataRow = gridView_Main.GetDataRow(e.RowHandle);
-                    DataRowView dataRow2 = repositoryItemLookUpEdit_BANK_NO.GetDataSourceRowByKeyValue(e.Value) as DataRowView;
-                    if (dataRow2 != null && dataRow != null)
+                    DataRowView lookupRow = repositoryItemLookUpEdit_BANK_NO.GetDataSourceRowByKeyValue(e.Value) as DataRowView;
+                    if (lookupRow != null && dataRow != null)
                     {
                         // This runs while the cell is still being edited, so e.Value is the
                         // pending key. BANK_NO is overwritten with NO_CD of the matching lookup
                         // row. If the key has no lookup row, BANK_NO keeps its old value.
-                        dataRow["BANK_NO"] = dataRow2["NO_CD"];
+                        dataRow["BANK_NO"] = lookupRow["NO_CD"];
                     }
                 }
             });

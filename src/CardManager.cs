@@ -112,14 +112,14 @@ namespace FENNEDOR
                 UtilClass.SetLookup(repositoryItemLookUpEdit_BANK_CD, rd.DataList.Tables[1], "BANK_CD", "BANK_NM", true);
                 repositoryItemLookUpEdit_BANK_CD.Columns[0].Caption = "은행";
                 repositoryItemLookUpEdit_BANK_CD.Columns.RemoveAt(1);
-                var v1 = new LookUpColumnInfo();
-                v1.FieldName = "ACC_NO";
-                v1.Caption = "계좌번호";
-                repositoryItemLookUpEdit_BANK_CD.Columns.Add(v1);
-                v1 = new LookUpColumnInfo();
-                v1.FieldName = "OWNER_NM";
-                v1.Caption = "예금주";
-                repositoryItemLookUpEdit_BANK_CD.Columns.Add(v1);
+                var column = new LookUpColumnInfo();
+                column.FieldName = "ACC_NO";
+                column.Caption = "계좌번호";
+                repositoryItemLookUpEdit_BANK_CD.Columns.Add(column);
+                column = new LookUpColumnInfo();
+                column.FieldName = "OWNER_NM";
+                column.Caption = "예금주";
+                repositoryItemLookUpEdit_BANK_CD.Columns.Add(column);
                 repositoryItemLookUpEdit_BANK_CD.Columns[0].Width = 100;
                 repositoryItemLookUpEdit_BANK_CD.Columns[1].Width = 150;
                 repositoryItemLookUpEdit_BANK_CD.Columns[2].Width = 75;
@@ -205,15 +205,15 @@ namespace FENNEDOR
                 dt.TableName = "ADATA";
 
                 CommonService.ResultData rd = new CommonService.ResultData { TableData = dt };
-                CommonService.ResultData[] p1 = { rd };
+                CommonService.ResultData[] tableData = { rd };
 
-                CommonService.SerializedSqlParam[] p2 = {
+                CommonService.SerializedSqlParam[] sqlParams = {
                     ClientClass.CreateSqlParameter("COMP_CD", SqlDbType.NVarChar, ConstClass._COMP_CD, ParameterDirection.Input)
                    ,ClientClass.CreateSqlParameter("REG_ID", SqlDbType.NVarChar, ConstClass._USR_ID, ParameterDirection.Input)
                    ,ClientClass.CreateSqlParameter("LOCALE", SqlDbType.NVarChar, ConstClass._LOCALE, ParameterDirection.Input)
                 };
 
-                CommonService.ResultData rd2 = ClientClass.SetTableData("CardManager_Save", p1, p2);
+                CommonService.ResultData rd2 = ClientClass.SetTableData("CardManager_Save", tableData, sqlParams);
                 // Any non-empty result message counts as a failure, even when isError is false.
                 if (rd2.isError || !rd2.ResultValue.isNull()) throw new Exception(rd2.ResultValue);
 

@@ -152,7 +152,6 @@ namespace FENNEDOR
                     // with no server call.
                     if (rows == null || rows.Length < 1) throw new Exception("등급을 변경할 거래처를 선택하십시오.");
 
-                    DevExpress.XtraGrid.Views.Grid.GridView view_mast = gridView_Main;
                     DataRow dr;
                     DataTable dtData = new DataTable();
                     dtData.Columns.Add("CUST_CD", typeof(string));
@@ -164,7 +163,7 @@ namespace FENNEDOR
                         // Rows holds grid row handles, so each one is mapped back to its data row.
                         // Three checked customers give an ADATA table of three CUST_CD rows, sent
                         // in a single call.
-                        dr["CUST_CD"] = view_mast.GetDataRow(rows[i])["CUST_CD"];
+                        dr["CUST_CD"] = gridView_Main.GetDataRow(rows[i])["CUST_CD"];
                         dtData.Rows.Add(dr);
                     }
 

@@ -100,9 +100,8 @@ namespace FENNEDOR
             #region [ 조회 조건 처리 ] 
             textEdit_Search.KeyPress += delegate (object sender, System.Windows.Forms.KeyPressEventArgs e)
             {
-                // 13 is Enter. The box also has EnterMoveNextControl set, so the same key moves
-                // focus on as well.
-                if (e.KeyChar == (char)13)
+                // The box also has EnterMoveNextControl set, so Enter moves focus on as well.
+                if (e.KeyChar == (char)System.Windows.Forms.Keys.Return)
                 {
                     searchProc();
                 }
@@ -131,7 +130,7 @@ namespace FENNEDOR
             };
             #endregion
 
-            #region [ FocuedRowChanged Event  ] 
+            #region [ FocusedRowChanged Event  ] 
             gridView_Main.FocusedRowChanged += delegate (object sender, FocusedRowChangedEventArgs e)
             {
                 ShowDetail();
@@ -207,9 +206,9 @@ namespace FENNEDOR
 
                     #endregion
                 }
-                catch (Exception Exception)
+                catch (Exception ex)
                 {
-                    System.Windows.Forms.MessageBox.Show(Exception.Message);
+                    System.Windows.Forms.MessageBox.Show(ex.Message);
                     // Any setup failure, including a missing lookup or a short C02 list, closes
                     // the screen.
                     this.Close();
@@ -277,10 +276,10 @@ namespace FENNEDOR
                     searchProc();
                 }
             }
-            catch (Exception Exception)
+            catch (Exception ex)
             {
                 this.Cursor = System.Windows.Forms.Cursors.Arrow;
-                System.Windows.Forms.MessageBox.Show(Exception.Message);
+                System.Windows.Forms.MessageBox.Show(ex.Message);
             }
         }
         #endregion
@@ -331,10 +330,10 @@ namespace FENNEDOR
 
                 this.Cursor = System.Windows.Forms.Cursors.Arrow;
             }
-            catch (Exception Exception)
+            catch (Exception ex)
             {
                 this.Cursor = System.Windows.Forms.Cursors.Arrow;
-                DevExpress.XtraEditors.XtraMessageBox.Show(Exception.Message);
+                DevExpress.XtraEditors.XtraMessageBox.Show(ex.Message);
             }
         }
 
@@ -364,10 +363,10 @@ namespace FENNEDOR
                 gridControl_Spec.DataSource = _Result.TableData;
                 this.Cursor = System.Windows.Forms.Cursors.Arrow;
             }
-            catch (Exception Exception)
+            catch (Exception ex)
             {
                 this.Cursor = System.Windows.Forms.Cursors.Arrow;
-                System.Windows.Forms.MessageBox.Show(Exception.Message);
+                System.Windows.Forms.MessageBox.Show(ex.Message);
             }
         }
 
@@ -380,9 +379,9 @@ namespace FENNEDOR
             {
                 this.ExportExcelGrid(gridControl_Main);
             }
-            catch (Exception Exception)
+            catch (Exception ex)
             {
-                System.Windows.Forms.MessageBox.Show(Exception.Message);
+                System.Windows.Forms.MessageBox.Show(ex.Message);
             }
         }
         #endregion
@@ -477,10 +476,10 @@ namespace FENNEDOR
                 this.Cursor = System.Windows.Forms.Cursors.Arrow;
                 searchProc();
             }
-            catch (Exception Exception)
+            catch (Exception ex)
             {
                 this.Cursor = System.Windows.Forms.Cursors.Arrow;
-                DevExpress.XtraEditors.XtraMessageBox.Show(Exception.Message);
+                DevExpress.XtraEditors.XtraMessageBox.Show(ex.Message);
             }
         }
         #endregion
